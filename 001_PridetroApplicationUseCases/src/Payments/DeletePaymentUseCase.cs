@@ -1,0 +1,55 @@
+using Pridetro.Domain.Enums;
+using Pridetro.Domain.Interfaces;
+using Pridetro.Domain.Interfaces.UseCases.Payments;
+
+namespace Pridetro.Application.UseCases.Payments
+{
+    /// <summary>
+    /// Deleting a payment returns its invoice to Pending and removes its line from the receipt
+    /// file.
+    /// </summary>
+    public class DeletePaymentUseCase : IDeletePaymentUseCase
+    {
+        private readonly IUnitOfWork _unitOfWork;
+        private readonly IManagePaymentFileUseCase _managePaymentFileUseCase;
+
+        public DeletePaymentUseCase(IUnitOfWork unitOfWork, IManagePaymentFileUseCase managePaymentFileUseCase)
+        {
+            _unitOfWork = unitOfWork;
+            _managePaymentFileUseCase = managePaymentFileUseCase;
+        }
+
+        public async Task ExecuteAsync(int paymentId, CancellationToken cancellationToken = default)
+        {
+            var payment = await _unitOfWork.InvoicePayments
+                .FindByIdAsync(paymentId, cancellationToken);
+
+            if (payment == null)
+                throw new InvalidOperationException($"No se encontró el pago con ID {paymentId}.");
+
+            var invoice = await _unitOfWork.Invoices
+                .FindByIdAsync(payment.InvoiceId, cancellationToken);
+
+            if (invoice == null)
+                throw new InvalidOperationException($"No se encontró la factura con ID {payment.InvoiceId}.");
+
+            // Payments on cancelled invoices cannot be deleted, so a cancellation is never
+            // silently undone.
+            if (invoice.Status == InvoiceStatus.Cancelled)
+                throw new InvalidOperationException("No se puede eliminar un pago asociado a una factura cancelada.");
+
+            invoice.SetStatus(InvoiceStatus.Pending);
+
+            _unitOfWork.InvoicePayments.Delete(payment);
+
+            // Only today's file is searched, so a payment recorded on an earlier day keeps its
+            // line in that day's file.
+            var fileName = $"{DateTime.Now:ddMMyyyy}.TXT";
+            // The file is rewritten before the database save; if the save fails, the line is
+            // already gone.
+            _managePaymentFileUseCase.RemoveRecord(fileName, payment.Id);
+
+            await _unitOfWork.SaveChangesAsync(cancellationToken);
+        }
+    }
+}
