@@ -28,7 +28,7 @@ public class FindAllEnrollmentsUseCase : IFindAllEnrollmentsUseCase
     /// <param name="filter">(Opcional) Filtro aplicable a las inscripciones.</param>
     /// <param name="cancellationToken">Token de cancelación (opcional).</param>
     /// <returns>Una tarea que representa la operación asíncrona. El resultado incluye la colección de inscripciones y el número total.</returns>
-    public async Task<(IEnumerable<Enrollment> Items, int TotalCount)> ExecuteAsync(
+    public async Task<(IEnumerable<Enrollment> Enrollments, int TotalCount)> ExecuteAsync(
         int page,
         int pageSize,
         EnrollmentFilter filter = null,

@@ -28,7 +28,7 @@ public class FindFeePricesUseCase : IFindFeePricesUseCase
     /// <param name="filter">(Opcional) Filtro aplicable a los precios.</param>
     /// <param name="cancellationToken">Token de cancelación (opcional).</param>
     /// <returns>Una tarea que representa la operación asíncrona. El resultado incluye la colección de precios y el número total.</returns>
-    public async Task<(IEnumerable<FeePrice> Items, int TotalCount)> ExecuteAsync(
+    public async Task<(IEnumerable<FeePrice> FeePrices, int TotalCount)> ExecuteAsync(
         int page,
         int pageSize,
         FeePriceFilter filter = null,

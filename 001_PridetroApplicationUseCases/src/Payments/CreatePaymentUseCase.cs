@@ -58,7 +58,7 @@ public class CreatePaymentUseCase : ICreatePaymentUseCase
         var plan = invoice.EducationLevel.Name;
         // Enrollment fees show the concept description, while other fees show the Spanish month
         // name for PeriodNumber in upper case. PeriodNumber must be 1 to 13 for GetMonthName.
-        var tipo = invoice.FeeConcept?.Code == FeeConceptCode.Inscripcion.ToString()
+        var tipo = invoice.FeeConcept?.Code == FeeConceptCode.EnrollmentFee.ToString()
                     ? invoice.FeeConcept.Description
                     : new CultureInfo("es-MX").DateTimeFormat.GetMonthName(invoice.PeriodNumber).ToUpper();
         var concepto = invoice.FeeConcept.Description;

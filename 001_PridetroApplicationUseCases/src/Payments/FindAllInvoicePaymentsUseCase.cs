@@ -19,7 +19,7 @@ namespace Pridetro.Application.UseCases.Payments
         /// Paged, filtered read through its own disposable unit of work; it returns the items and
         /// the total count.
         /// </summary>
-        public async Task<(IEnumerable<InvoicePayment> Items, int TotalCount)> ExecuteAsync(int page,
+        public async Task<(IEnumerable<InvoicePayment> InvoicePayments, int TotalCount)> ExecuteAsync(int page,
             int pageSize,
             InvoicePaymentFilter? filter = null,
             CancellationToken cancellationToken = default)

@@ -18,7 +18,7 @@ public class FindAllSchoolTermsUseCase : IFindAllSchoolTermsUseCase
     /// Paged read with an optional filter; it returns the page items together with the total count
     /// across all pages.
     /// </summary>
-    public async Task<(IEnumerable<SchoolTerm> Items, int TotalCount)> ExecuteAsync(
+    public async Task<(IEnumerable<SchoolTerm> SchoolTerms, int TotalCount)> ExecuteAsync(
         int page,
         int pageSize,
         SchoolTermFilter? filter = null,

@@ -20,7 +20,7 @@ namespace Pridetro.Application.UseCases.Students
         /// Page numbering and pageSize limits are left to the repository. TotalCount lets callers
         /// compute the page count; the unit of work is disposed after the await.
         /// </summary>
-        public async Task<(System.Collections.Generic.IEnumerable<Student> Items, int TotalCount)> ExecuteAsync(
+        public async Task<(System.Collections.Generic.IEnumerable<Student> Students, int TotalCount)> ExecuteAsync(
             int page, 
             int pageSize, 
             StudentFilter? filter = null,

@@ -11,7 +11,7 @@ public static class TimeZoneHelper
     /// <summary>
     /// Converts a target date to its UTC start and end range based on Mexico City timezone.
     /// </summary>
-    public static (DateTime UtcStart, DateTime UtcEnd) GetUtcDayRange(DateOnly targetDate)
+    public static (DateTime UtcStart, DateTime UtcEnd) GetUtcDayRange(this DateOnly targetDate)
     {
         // Start exactly at midnight Mexico City time, then convert to UTC
         var localStart = targetDate.ToDateTime(TimeOnly.MinValue);

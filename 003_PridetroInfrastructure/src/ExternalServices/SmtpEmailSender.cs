@@ -57,17 +57,17 @@ public class SmtpEmailSender : ISmtpEmailSender
             // Cargar configuración SMTP
             await _settings.LoadSettingsAsync(cancellationToken);
             
-            var smtpHost = _settings.GetSettingValue<string>(SMTP_HOST_KEY, DEFAULT_SMTP_HOST);
+            var smtpHost = _settings.GetSettingValue(SMTP_HOST_KEY, DEFAULT_SMTP_HOST);
             // The port setting is read as text and parsed here; a non-numeric value throws, which
             // the catch below turns into a false result.
-            var smtpPort = int.Parse(_settings.GetSettingValue<string>(SMTP_PORT_KEY, DEFAULT_SMTP_PORT));
-            var smtpUsername = _settings.GetSettingValue<string>(SMTP_USERNAME_KEY, DEFAULT_SMTP_USERNAME);
-            var smtpPassword = _settings.GetSettingValue<string>(SMTP_PASSWORD_KEY, DEFAULT_SMTP_PASSWORD);
+            var smtpPort = int.Parse(_settings.GetSettingValue(SMTP_PORT_KEY, DEFAULT_SMTP_PORT));
+            var smtpUsername = _settings.GetSettingValue(SMTP_USERNAME_KEY, DEFAULT_SMTP_USERNAME);
+            var smtpPassword = _settings.GetSettingValue(SMTP_PASSWORD_KEY, DEFAULT_SMTP_PASSWORD);
 
             _logger.LogDebug("Conectando a servidor SMTP: Host={SmtpHost}, Puerto={SmtpPort}", smtpHost, smtpPort);
 
-            var smtpFromName = _settings.GetSettingValue<string>(SMTP_FROM_NAME_KEY, DEFAULT_SMTP_FROM_NAME);
-            var smtpFromAddress = _settings.GetSettingValue<string>(SMTP_FROM_ADDRESS_KEY, DEFAULT_SMTP_FROM_ADDRESS);
+            var smtpFromName = _settings.GetSettingValue(SMTP_FROM_NAME_KEY, DEFAULT_SMTP_FROM_NAME);
+            var smtpFromAddress = _settings.GetSettingValue(SMTP_FROM_ADDRESS_KEY, DEFAULT_SMTP_FROM_ADDRESS);
 
             using (var client = new SmtpClient(smtpHost, smtpPort)
             {

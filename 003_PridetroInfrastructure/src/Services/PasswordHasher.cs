@@ -15,7 +15,7 @@ namespace Pridetro.Infrastructure.Services;
         /// </summary>
         private const int Iterations = 10000;
 
-        public (string hash, string salt) HashPassword(string password)
+        public (string Hash, string Salt) HashPassword(string password)
         {
             // A new random salt for each call means the same password gives a different hash every
             // time, so hash and salt must be stored together.

@@ -84,9 +84,9 @@ public class PaymentNotifier : IPaymentNotifier
                         
                 // Agregar el archivo adjunto a la lista
                 var attachment = new EmailAttachment(
-                    fileName: $"Recibo-{student.GeneralInfo}-C{payment.Id:D10}.pdf",
-                    content: pdfStream,
-                    contentType: "application/pdf");
+                    FileName: $"Recibo-{student.GeneralInfo}-C{payment.Id:D10}.pdf",
+                    ContentStream: pdfStream,
+                    ContentType: "application/pdf");
                 attachments.Add(attachment);
             }
             

@@ -17,7 +17,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
         _context = context;
     }
 
-    public async Task<(IEnumerable<InvoicePayment> Items, int Total)> FindAllAsync(
+    public async Task<(IEnumerable<InvoicePayment> InvoicePayments, int TotalCount)> FindAllAsync(
         int page,
         int pageSize,
         InvoicePaymentFilter? filter = null,
@@ -86,7 +86,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
             {
                 // A status description that resolves to no status adds no condition, so the query
                 // is not narrowed by status.
-                var statusValue = filter.InvoiceStatusDescription.Trim().GetStatusFromDescription();
+                var statusValue = InvoiceStatusExtensions.GetStatusFromDescription(filter.InvoiceStatusDescription.Trim());
                 if (statusValue.HasValue)
                 {
                     query = query.Where(p => p.Invoice.Status == statusValue.Value);
@@ -275,7 +275,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                         invoice.EducationLevelId == filter.EducationLevelId &&
                         invoice.Grade == filter.Grade &&
                         invoice.Group == filter.Group &&
-                        invoice.Status == InvoiceStatus.Active &&
+                        invoice.Status == InvoiceStatus.Paid &&
                         invoice.FeeConcept.Code == FeeConceptCode.EnrollmentFee.ToString())
             .Join(
                 _context.InvoicePayments,
@@ -297,7 +297,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                         invoice.EducationLevelId == filter.EducationLevelId &&
                         invoice.Grade == filter.Grade &&
                         invoice.Group == filter.Group &&
-                        invoice.Status == InvoiceStatus.Active &&
+                        invoice.Status == InvoiceStatus.Paid &&
                         invoice.FeeConcept.Code == FeeConceptCode.Tuition.ToString())
             .Join(
                 _context.InvoicePayments,

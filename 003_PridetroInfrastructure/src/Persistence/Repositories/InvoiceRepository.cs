@@ -40,7 +40,7 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
             // Results are untracked, so changing these invoices has no effect on save unless they
             // are attached again.
             return await _dbContext.Invoices
-                .Where(i => i.StudentId == studentId && i.SchoolTermId == schoolTermId && i.Status == Domain.Enum.InvoiceStatus.Pending)
+                .Where(i => i.StudentId == studentId && i.SchoolTermId == schoolTermId && i.Status == Domain.Enums.InvoiceStatus.Pending)
                 .Include(i => i.FeeConcept)
                 .AsNoTracking()
                 .ToListAsync(cancellationToken);
@@ -70,7 +70,7 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
             // Tracked and without navigation properties; callers needing the fee concept must use
             // the term-scoped lookup.
             return await _dbContext.Invoices
-                .Where(i => i.StudentId == studentId && i.Status == Domain.Enum.InvoiceStatus.Pending)
+                .Where(i => i.StudentId == studentId && i.Status == Domain.Enums.InvoiceStatus.Pending)
                 .ToListAsync(cancellationToken);
         }
 
@@ -82,7 +82,7 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
         public async Task<IEnumerable<Invoice>> FindForReminderProcessingAsync(int year, int month, string reminderType, CancellationToken cancellationToken = default)
         {
             return await _dbContext.Invoices
-                .Where(i => i.Status == Domain.Enum.InvoiceStatus.Pending
+                .Where(i => i.Status == Domain.Enums.InvoiceStatus.Pending
                     && i.DueDate.Year == year && i.DueDate.Month == month
                     && !i.Reminders.Any(r => r.ReminderType == reminderType))
                 .Include(i => i.Student)

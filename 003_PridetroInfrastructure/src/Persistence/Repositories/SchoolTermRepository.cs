@@ -19,7 +19,7 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
         /// <summary>
         /// Retrieves all school terms with pagination and optional filtering.
         /// </summary>
-        public async Task<(IEnumerable<SchoolTerm> Items, int TotalCount)> FindAllAsync(int page, int pageSize, SchoolTermFilter? filter = null, CancellationToken cancellationToken = default)
+        public async Task<(IEnumerable<SchoolTerm> SchoolTerms, int TotalCount)> FindAllAsync(int page, int pageSize, SchoolTermFilter? filter = null, CancellationToken cancellationToken = default)
         {
             var query = _context.SchoolTerms.AsNoTracking().AsQueryable();
 

@@ -1,7 +1,6 @@
 using Pridetro.Domain.Entities;
 using Pridetro.Domain.Enums;
 using Pridetro.Domain.Filters;
-using Pridetro.Domain.Filters.Common;
 using Pridetro.Domain.Helpers;
 using Pridetro.Domain.Interfaces.Repositories;
 using Microsoft.EntityFrameworkCore;
@@ -83,7 +82,7 @@ public class StudentRepository : IStudentRepository
             {
                 // A description that maps to no status adds no condition, so an unknown
                 // description returns unfiltered results rather than an empty list.
-                var statusValue = filter.StatusDescription.Trim().GetStatusFromDescription();
+                var statusValue = StudentStatusExtensions.GetStatusFromDescription(filter.StatusDescription.Trim());
                 if (statusValue != null)
                 {
                     query = query.Where(p => p.Status == statusValue.Value);
@@ -236,7 +235,7 @@ public class StudentRepository : IStudentRepository
     }
 
     /// <summary>
-    /// Only students whose own status is Enrolled are returned, as a full list with no paging,
+    /// Only students whose own status is Active are returned, as a full list with no paging,
     /// ordered by last name then first name.
     /// </summary>
     public async Task<IEnumerable<Student>> FindAllEnrolledAsync(EnrolledStudentFilter filter = null, CancellationToken cancellationToken = default)
@@ -245,7 +244,7 @@ public class StudentRepository : IStudentRepository
         var query = _context.Students
             .AsNoTracking()
             .Include(s => s.EducationLevel)
-            .Where(s => s.Status == StudentStatus.Enrolled);
+            .Where(s => s.Status == StudentStatus.Active);
 
         if (filter != null)
         {
