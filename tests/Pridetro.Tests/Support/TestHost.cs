@@ -1,25 +1,21 @@
-using Microsoft.Extensions.Configuration;
+using System.Globalization;
 using Microsoft.Extensions.DependencyInjection;
-using Pridetro.Application;
 using Pridetro.Domain.Interfaces.Services;
-using Pridetro.Infrastructure;
+using Pridetro.WinForms;
 
 namespace Pridetro.Tests.Support;
 
 /// <summary>
-/// The container as the program builds it, against the test database that .ci/test.sh makes from
-/// the shipped schema (ConnectionStrings__PostgresConnection), with settings and company loaded.
+/// The program's own container (Program.ConfigureServices), against the test database that
+/// .ci/test.sh makes from the shipped schema (ConnectionStrings__PostgresConnection), with settings
+/// and company loaded as Program.Main loads them.
 /// </summary>
 public static class TestHost
 {
     private static readonly Lazy<ServiceProvider> Provider = new(() =>
     {
-        var configuration = new ConfigurationBuilder().AddEnvironmentVariables().Build();
-        var services = new ServiceCollection();
-        services.AddLogging();
-        services.AddApplicationDI();
-        services.AddInfrastructureDI(configuration.GetConnectionString("PostgresConnection"));
-        var provider = services.BuildServiceProvider();
+        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("es-MX");
+        var provider = Program.ConfigureServices().BuildServiceProvider();
         provider.GetRequiredService<IPridetroSettings>().LoadSettingsAsync().GetAwaiter().GetResult();
         provider.GetRequiredService<ICompanyProvider>().LoadCompanyAsync().GetAwaiter().GetResult();
         return provider;
