@@ -57,6 +57,23 @@ public static class Program
         services.AddTransient<frmResetPassword>();
         services.AddTransient<frmMain>();
         services.AddTransient<PostalCodes.frmAddPostalCode>();
+        services.AddTransient<Students.frmStudents>();
+        services.AddTransient<Students.frmAddStudent>();
+        services.AddTransient<Students.frmEditStudent>();
+        services.AddTransient<Students.frmStudentAttendanceReportFilters>();
+        services.AddTransient<Enrollments.frmEnrollments>();
+        services.AddTransient<Enrollments.frmAddEnrollment>();
+        services.AddTransient<Payments.frmPayments>();
+        services.AddTransient<Payments.frmAddPayment>();
+        services.AddTransient<Payments.frmDailyPaymentsReportFilters>();
+        services.AddTransient<Payments.frmMonthlyPaymentsReportFilters>();
+        services.AddTransient<Payments.frmMonthlyPayments>();
+        services.AddTransient<SchoolTerms.frmSchoolTerms>();
+        services.AddTransient<SchoolTerms.frmAddSchoolTerm>();
+        services.AddTransient<SchoolTerms.frmEditSchoolTerm>();
+        services.AddTransient<FeePrices.frmFeePrices>();
+        services.AddTransient<FeePrices.frmAddFeePrice>();
+        services.AddTransient<FeePrices.frmEditFeePrice>();
         return services;
     }
 }

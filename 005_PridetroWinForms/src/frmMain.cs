@@ -16,6 +16,11 @@ namespace Pridetro.WinForms
         {
             _serviceProvider = serviceProvider;
             InitializeComponent();
+            AddModule<Students.frmStudents>("Alumnos");
+            AddModule<Enrollments.frmEnrollments>("Inscripciones");
+            AddModule<Payments.frmPayments>("Pagos");
+            AddModule<SchoolTerms.frmSchoolTerms>("Ciclos escolares");
+            AddModule<FeePrices.frmFeePrices>("Precios");
         }
 
         private void AddModule<TModule>(string caption) where TModule : Control

@@ -28,15 +28,43 @@ namespace DevExpress.XtraEditors
     public enum StepProgressBarItemState { Inactive, Active }
 
     /// <summary>
-    /// Message boxes go through ShowHandler, so a test can answer them; by default it is
-    /// MessageBox.Show.
+    /// Message boxes go through ShowHandler, so a test can answer them; by default it shows its own
+    /// dialog, because Mono's MessageBox ends the program when "i" is typed in it.
     /// </summary>
     public static class XtraMessageBox
     {
-        public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> ShowHandler { get; set; } = MessageBox.Show;
+        public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> ShowHandler { get; set; } = ShowDialog;
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) =>
             ShowHandler(text, caption, buttons, icon);
+
+        private static DialogResult ShowDialog(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            using var form = new Form
+            {
+                Text = caption, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterScreen,
+                MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false,
+                AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Padding = new Padding(12)
+            };
+            var image = icon switch
+            {
+                MessageBoxIcon.Error => SystemIcons.Error, MessageBoxIcon.Warning => SystemIcons.Warning,
+                MessageBoxIcon.Question => SystemIcons.Question, _ => SystemIcons.Information
+            };
+            var layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 2, Dock = DockStyle.Fill };
+            layout.Controls.Add(new PictureBox { Image = image.ToBitmap(), Size = new Size(32, 32) }, 0, 0);
+            layout.Controls.Add(new Label { Text = text, AutoSize = true, MaximumSize = new Size(420, 0), Anchor = AnchorStyles.Left }, 1, 0);
+            var row = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.None, WrapContents = false };
+            DialogResult[] results = buttons == MessageBoxButtons.YesNo ? [DialogResult.Yes, DialogResult.No] : [DialogResult.OK];
+            foreach (var result in results)
+                row.Controls.Add(new Button { Text = result == DialogResult.Yes ? "Sí" : result.ToString(), DialogResult = result });
+            layout.Controls.Add(row, 0, 1);
+            layout.SetColumnSpan(row, 2);
+            form.Controls.Add(layout);
+            form.AcceptButton = (IButtonControl)row.Controls[0];
+            form.CancelButton = (IButtonControl)row.Controls[row.Controls.Count - 1];
+            return form.ShowDialog();
+        }
     }
 
     /// <summary>
@@ -190,6 +218,25 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>A check box with Properties.Caption beside it; EditValue is its checked state.</summary>
+    public class CheckEdit : BaseEdit
+    {
+        private readonly CheckBox _check = new();
+
+        public CheckEdit()
+        {
+            SetEditor(_check);
+            _check.CheckedChanged += (s, e) => OnEditValueChanged();
+            Properties.Changed += (s, e) => _check.Text = Properties.Caption;
+        }
+
+        public RepositoryItemCheckEdit Properties { get; } = new();
+
+        public bool Checked { get => _check.Checked; set => _check.Checked = value; }
+
+        public override object EditValue { get => _check.Checked; set => _check.Checked = value is true; }
+    }
+
     /// <summary>
     /// Common part of the lookups: rows come from Properties.DataSource, the text shown is
     /// DisplayMember and EditValue is ValueMember (or the row itself when they are not set).
@@ -325,8 +372,9 @@ namespace DevExpress.XtraEditors
         {
             public PopupForm()
             {
-                FormBorderStyle = FormBorderStyle.SizableToolWindow;
-                ControlBox = false;
+                FormBorderStyle = FormBorderStyle.None;
+                Padding = new Padding(1);
+                BackColor = SystemColors.ControlDark;
                 ShowInTaskbar = false;
                 StartPosition = FormStartPosition.Manual;
             }
@@ -353,6 +401,18 @@ namespace DevExpress.XtraEditors
                 if (Visible) Close();
             }
         }
+    }
+
+    /// <summary>
+    /// A list with a check box per DataSource row (DisplayMember shown); CheckedItems holds the
+    /// ValueMember values of the checked rows.
+    /// </summary>
+    public class CheckedListBoxControl : CheckedListBox
+    {
+        public object StyleController { get; set; }
+
+        public new List<object> CheckedItems =>
+            base.CheckedItems.Cast<object>().Select(row => FieldAccess.GetValue(row, ValueMember)).ToList();
     }
 
     public class SimpleButtonImageOptions : ImageOptions
@@ -396,8 +456,6 @@ namespace DevExpress.XtraEditors
     /// <summary>A label; with AllowHtmlString its markup tags are not shown.</summary>
     public class LabelControl : Label
     {
-        private string _text = "";
-
         public bool AllowHtmlString { get; set; }
         public LabelAutoSizeMode AutoSizeMode { get; set; }
         public AppearanceObject Appearance { get; } = new();
@@ -405,12 +463,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get => _text;
-            set
-            {
-                _text = value ?? "";
-                base.Text = AllowHtmlString ? Regex.Replace(_text, "<[^>]*>", "") : _text;
-            }
+            get => base.Text;
+            set => base.Text = AllowHtmlString && value != null ? Regex.Replace(value, "<[^>]*>", "") : value;
         }
     }
 
@@ -587,6 +641,13 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; } = true;
         public ContextImageOptions ContextImageOptions { get; } = new();
         public TextEditStyles TextEditStyle { get; set; }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string _caption;
+
+        public string Caption { get => _caption; set { _caption = value; OnChanged(); } }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit

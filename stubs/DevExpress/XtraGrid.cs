@@ -67,6 +67,18 @@ namespace DevExpress.XtraGrid
         public List<RepositoryItem> RepositoryItems { get; } = [];
         public EmbeddedNavigator EmbeddedNavigator { get; } = new();
 
+        /// <summary>Raised when the rows scroll, by keyboard, wheel or scroll bar.</summary>
+        internal event EventHandler Scrolled
+        {
+            add => VerticalScrollBar.ValueChanged += value;
+            remove => VerticalScrollBar.ValueChanged -= value;
+        }
+
+        /// <summary>True when the view reaches the last row (rows all have the template's height).</summary>
+        internal bool AtEnd =>
+            (VerticalScrollBar.Visible ? VerticalScrollBar.Value : 0) + ClientSize.Height
+            >= ColumnHeadersHeight + (RowCount - 1) * RowTemplate.Height;
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -262,7 +274,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 value.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex < FilterRows) value.BeginEdit(true); };
                 value.EditingControlShowing += (s, e) => { if (_filterEditors.Add(e.Control)) e.Control.TextChanged += FilterTextChanged; };
                 value.CurrentCellChanged += (s, e) => { if (!_updating) { RaiseFocusedRowChanged(false); FetchMoreIfAtEnd(); } };
-                value.Scroll += (s, e) => FetchMoreIfAtEnd();
+                value.Scrolled += (s, e) => FetchMoreIfAtEnd();
                 value.SizeChanged += (s, e) => FetchMoreIfAtEnd();
                 value.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             }
@@ -466,9 +478,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void FetchMoreIfAtEnd()
         {
             if (_grid == null || Source is not { MoreRowsAvailable: true } source) return;
-            var first = Math.Max(_grid.FirstDisplayedScrollingRowIndex, 0);
-            var focusedLast = _grid.CurrentCell?.RowIndex == _grid.RowCount - 1;
-            if (focusedLast || first + _grid.DisplayedRowCount(true) >= _grid.RowCount - 1) source.FetchMore();
+            if (_grid.AtEnd || _grid.CurrentCell?.RowIndex == _grid.RowCount - 1) source.FetchMore();
         }
     }
 }

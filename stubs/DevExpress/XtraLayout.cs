@@ -14,6 +14,8 @@ namespace DevExpress.XtraLayout.Utils
         public int Top { get; set; } = top;
         public int Bottom { get; set; } = bottom;
     }
+
+    public enum LayoutVisibility { Always, Never }
 }
 
 namespace DevExpress.XtraLayout
@@ -49,16 +51,44 @@ namespace DevExpress.XtraLayout
     public class LayoutControlItem : BaseLayoutItem
     {
         private Label _caption;
+        private Utils.LayoutVisibility _visibility;
 
         public Control Control { get; set; }
+
+        /// <summary>Never hides the control and its caption; their cell stays empty.</summary>
+        public Utils.LayoutVisibility Visibility
+        {
+            get => _visibility;
+            set
+            {
+                _visibility = value;
+                if (_caption != null) _caption.Visible = false;
+                // Showing the control again makes the layout control arrange it and its caption.
+                if (Control != null) Control.Visible = value != Utils.LayoutVisibility.Never;
+            }
+        }
         public Locations TextLocation { get; set; }
         public Size TextSize { get; set; }
         public HorzAlignment ContentHorzAlignment { get; set; }
         public VertAlignment ContentVertAlignment { get; set; }
 
-        internal void Arrange(Control host, Rectangle cell)
+        internal bool HasText => TextVisible && !string.IsNullOrEmpty(Text) && Control != null;
+
+        internal Size MeasureText(Control host)
+        {
+            var measured = TextRenderer.MeasureText(Text, host.Font);
+            return new Size(Math.Max(measured.Width, TextSize.Width), Math.Max(measured.Height, TextSize.Height));
+        }
+
+        /// <param name="leftTextWidth">Width shared by the captions on the left, so their controls line up.</param>
+        internal void Arrange(Control host, Rectangle cell, int leftTextWidth)
         {
             if (Control == null) return;
+            if (Visibility == Utils.LayoutVisibility.Never)
+            {
+                Control.Visible = false;
+                return;
+            }
 
             // A cell wider or taller than MaxSize keeps MaxSize, placed by the content alignment.
             if (MaxSize.Width > 0 && cell.Width > MaxSize.Width)
@@ -77,15 +107,14 @@ namespace DevExpress.XtraLayout
             var area = new Rectangle(cell.X + Padding.Left, cell.Y + Padding.Top,
                 cell.Width - Padding.Left - Padding.Right, cell.Height - Padding.Top - Padding.Bottom);
 
-            var showText = TextVisible && !string.IsNullOrEmpty(Text);
+            var showText = HasText;
             var textSize = Size.Empty;
             if (showText)
             {
                 _caption ??= new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
                 if (_caption.Parent != host) host.Controls.Add(_caption);
                 _caption.Text = Text;
-                var measured = TextRenderer.MeasureText(Text, host.Font);
-                textSize = new Size(Math.Max(measured.Width, TextSize.Width), Math.Max(measured.Height, TextSize.Height));
+                textSize = MeasureText(host);
                 if (TextLocation == Locations.Top)
                 {
                     _caption.Bounds = new Rectangle(area.X, area.Y, area.Width, textSize.Height);
@@ -94,6 +123,7 @@ namespace DevExpress.XtraLayout
                 }
                 else
                 {
+                    textSize.Width = leftTextWidth;
                     area.X += textSize.Width + 5;
                     area.Width -= textSize.Width + 5;
                 }
@@ -150,11 +180,17 @@ namespace DevExpress.XtraLayout
             var (spanLeft, spanRight) = StretchSpan(items, true);
             var (spanTop, spanBottom) = StretchSpan(items, false);
 
+            var leftTextWidth = items.OfType<LayoutControlItem>()
+                .Where(i => i.HasText && i.TextLocation != Locations.Top)
+                .Select(i => i.MeasureText(this).Width)
+                .DefaultIfEmpty(0)
+                .Max();
+
             foreach (var item in items.OfType<LayoutControlItem>())
             {
                 var (x, width) = Stretch(item.Location.X, item.Size.Width, spanLeft, spanRight, dx);
                 var (y, height) = Stretch(item.Location.Y, item.Size.Height, spanTop, spanBottom, dy);
-                item.Arrange(this, new Rectangle(x + indentX, y + indentY, width, height));
+                item.Arrange(this, new Rectangle(x + indentX, y + indentY, width, height), leftTextWidth);
             }
         }
 

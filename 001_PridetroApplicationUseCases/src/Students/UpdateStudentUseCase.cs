@@ -72,9 +72,11 @@ public class UpdateStudentUseCase : IUpdateStudentUseCase
         {
             // Only RelatedStudentId and RelationshipType are copied from the incoming link; the
             // owner is always set to the student being updated.
-            var newRelation = new StudentRelation(relation.RelatedStudentId, existingStudent.Id, relation.RelationshipType);
+            var newRelation = new StudentRelation(existingStudent.Id, relation.RelatedStudentId, relation.RelationshipType);
 
             await _unitOfWork.StudentRelations.AddAsync(newRelation, cancellationToken);
+            // The related student's reverse link was deleted above too, so it is added again.
+            await _unitOfWork.StudentRelations.AddAsync(new StudentRelation(relation.RelatedStudentId, existingStudent.Id, relation.RelationshipType), cancellationToken);
         }
     }
 

@@ -10,9 +10,6 @@ public enum InvoiceStatus
     [Description("Pendiente")]
     Pending,
 
-    [Description("Pagada parcialmente")]
-    PartiallyPaid,
-
     [Description("Pagada")]
     Paid,
 

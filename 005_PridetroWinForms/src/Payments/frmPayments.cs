@@ -126,7 +126,7 @@ namespace Pridetro.WinForms.Payments
                 : CriteriaParser.Parse<InvoicePaymentFilter>(configurationInfo.Filter);
 
             var result = await _findAllInvoicePaymentsUseCase.ExecuteAsync(page, pageSize, filter, cancellationToken);
-            return (result.items, result.totalItems);
+            return (result.InvoicePayments, result.TotalCount);
         }
 
         private void openAddForm()
@@ -321,9 +321,9 @@ namespace Pridetro.WinForms.Payments
                     gvInvoicePayments.GetRow(e.FocusedRowHandle) as InvoicePayment : null;
 
                 // Release, cancel, print and e-mail are enabled only for payments whose invoice is
-                // PartiallyPaid. No focused row, a negative handle, or a null invoice all give
+                // Paid. No focused row, a negative handle, or a null invoice all give
                 // false.
-                var canEdit = selectedItem?.Invoice?.Status == Domain.Enums.InvoiceStatus.PartiallyPaid;
+                var canEdit = selectedItem?.Invoice?.Status == Domain.Enums.InvoiceStatus.Paid;
 
                 ucActionToolbar.EnableDeleteButton = canEdit;
                 ucActionToolbar.EnableCustomButton1 = canEdit;
@@ -385,7 +385,7 @@ namespace Pridetro.WinForms.Payments
             {
                 // The folder comes from the entry assembly first, then the executable path, then
                 // the app domain base. This way a null location still yields a directory.
-                var baseDir = Path.GetDirectoryName(Assembly.GetEntryAssembly()?.Location ?? Application.ExecutablePath)
+                var baseDir = Path.GetDirectoryName(Assembly.GetEntryAssembly()?.Location ?? System.Windows.Forms.Application.ExecutablePath)
                               ?? AppDomain.CurrentDomain.BaseDirectory;
 
                 var jobsDir = Path.Combine(baseDir, "Jobs", "Pridetro.Jobs.Background");

@@ -16,8 +16,12 @@ public static class TestHost
     {
         CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("es-MX");
         var provider = Program.ConfigureServices().BuildServiceProvider();
-        provider.GetRequiredService<IPridetroSettings>().LoadSettingsAsync().GetAwaiter().GetResult();
-        provider.GetRequiredService<ICompanyProvider>().LoadCompanyAsync().GetAwaiter().GetResult();
+        // On the thread pool: a form test may ask first, from the UI thread the loads would wait for.
+        Task.Run(async () =>
+        {
+            await provider.GetRequiredService<IPridetroSettings>().LoadSettingsAsync();
+            await provider.GetRequiredService<ICompanyProvider>().LoadCompanyAsync();
+        }).GetAwaiter().GetResult();
         return provider;
     });
 

@@ -21,39 +21,66 @@ public static class Ui
     /// </summary>
     public static DialogResult Answer { get; set; } = DialogResult.Yes;
 
-    public static void Run(Func<Task> body)
+    /// <summary>
+    /// One STA thread runs every form test: Mono's message loop does not end a second time in a
+    /// process, and its WindowsFormsSynchronizationContext posts to the first thread that ever
+    /// used it, so the loop posts through a control of its own instead.
+    /// </summary>
+    private static readonly Lazy<SynchronizationContext> Loop = new(() =>
     {
-        Exception? error = null;
+        SynchronizationContext? context = null;
+        var ready = new ManualResetEventSlim();
         var thread = new Thread(() =>
         {
-            Messages.Clear();
-            Answer = DialogResult.Yes;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            var control = new Control();
+            control.CreateControl();
+            context = new LoopContext(control);
+            SynchronizationContext.SetSynchronizationContext(context);
             XtraMessageBox.ShowHandler = (text, caption, buttons, icon) =>
             {
                 Messages.Add((caption, text));
                 return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer;
             };
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var context = SynchronizationContext.Current;
-            context.Post(async _ =>
-            {
-                try { await body(); }
-                catch (Exception ex) { error = ex; }
-                finally
-                {
-                    foreach (var form in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList())
-                        form.Dispose();
-                    System.Windows.Forms.Application.ExitThread();
-                }
-            }, null);
+            ready.Set();
             System.Windows.Forms.Application.Run();
-        });
+        }) { IsBackground = true };
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
-        if (!thread.Join(TimeSpan.FromMinutes(3)))
+        ready.Wait();
+        return context!;
+    });
+
+    public static void Run(Func<Task> body)
+    {
+        Exception? error = null;
+        var done = new ManualResetEventSlim();
+        Loop.Value.Post(async _ =>
+        {
+            Messages.Clear();
+            Answer = DialogResult.Yes;
+            try { await body(); }
+            catch (Exception ex) { error = ex; }
+            finally
+            {
+                foreach (var form in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList())
+                    form.Dispose();
+                done.Set();
+            }
+        }, null);
+        if (!done.Wait(TimeSpan.FromMinutes(3)))
             throw new TimeoutException("The form test did not finish.");
         if (error != null)
             ExceptionDispatchInfo.Capture(error).Throw();
+    }
+
+    private sealed class LoopContext(Control control) : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object? state) => control.BeginInvoke(d, state);
+
+        public override void Send(SendOrPostCallback d, object? state) => control.Invoke(d, state);
+
+        public override SynchronizationContext CreateCopy() => this;
     }
 
     /// <summary>

@@ -134,7 +134,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
 
         // Pages are 1-based; page 1 skips nothing. Page 0 or lower gives a negative skip.
         var items = await query
-            .OrderByDescending(p => p.PaymentDate)
+            .OrderByDescending(p => p.PaymentDate).ThenByDescending(p => p.Id)
             .Skip((page - 1) * pageSize)
             .Take(pageSize)
             .ToListAsync(cancellationToken);
@@ -265,16 +265,16 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                 _context.Enrollments.Any(e =>
                     e.StudentId == s.Id &&
                     e.SchoolTermId == filter.SchoolTermId &&
-                    e.EducationLevelId == filter.EducationLevelId &&
-                    e.Grade == filter.Grade &&
-                    e.Group == filter.Group));
+                    (filter.EducationLevelId == null || e.EducationLevelId == filter.EducationLevelId) &&
+                    (filter.Grade == null || e.Grade == filter.Grade) &&
+                    (filter.Group == null || e.Group == filter.Group)));
 
         var enrollmentPayments = await _context.Invoices
             .AsNoTracking()
             .Where(invoice => invoice.SchoolTermId == filter.SchoolTermId &&
-                        invoice.EducationLevelId == filter.EducationLevelId &&
-                        invoice.Grade == filter.Grade &&
-                        invoice.Group == filter.Group &&
+                        (filter.EducationLevelId == null || invoice.EducationLevelId == filter.EducationLevelId) &&
+                        (filter.Grade == null || invoice.Grade == filter.Grade) &&
+                        (filter.Group == null || invoice.Group == filter.Group) &&
                         invoice.Status == InvoiceStatus.Paid &&
                         invoice.FeeConcept.Code == FeeConceptCode.EnrollmentFee.ToString())
             .Join(
@@ -294,9 +294,9 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
         var tuitionPayments = await _context.Invoices
             .AsNoTracking()
             .Where(invoice => invoice.SchoolTermId == filter.SchoolTermId &&
-                        invoice.EducationLevelId == filter.EducationLevelId &&
-                        invoice.Grade == filter.Grade &&
-                        invoice.Group == filter.Group &&
+                        (filter.EducationLevelId == null || invoice.EducationLevelId == filter.EducationLevelId) &&
+                        (filter.Grade == null || invoice.Grade == filter.Grade) &&
+                        (filter.Group == null || invoice.Group == filter.Group) &&
                         invoice.Status == InvoiceStatus.Paid &&
                         invoice.FeeConcept.Code == FeeConceptCode.Tuition.ToString())
             .Join(

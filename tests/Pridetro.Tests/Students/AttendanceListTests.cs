@@ -1,0 +1,55 @@
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Pridetro.Tests.Support;
+using Pridetro.WinForms.Students;
+using Xunit;
+using static Pridetro.Tests.Students.StudentsScreen;
+
+namespace Pridetro.Tests.Students;
+
+public class AttendanceListTests
+{
+    /// <summary>
+    /// Job 10: Reportes › "Lista de asistencia" asks for term, level, grade and group and previews
+    /// RptStudentAttendance with the students enrolled there; a group with nobody gives a notice.
+    /// </summary>
+    [Fact]
+    public void Previews_the_attendance_list_of_a_group()
+    {
+        var group = TestHost.Unique("").Substring(0, 5).ToUpperInvariant();
+        var student = CreateAsync(NewStudent(TestHost.Unique("Asistencia"), group: group)).GetAwaiter().GetResult();
+        EnrollAsync(student).GetAwaiter().GetResult();
+
+        Ui.Run(async () =>
+        {
+            var screen = await OpenAsync();
+            var reports = (PopupMenu)((DropDownButton)screen.Button("btnReports")).DropDownControl;
+            // The dialog is modal, so the menu item is chosen from a message of its own; the test
+            // ends only after that message is done, back in the main message loop.
+            var item = reports.LinksPersistInfo.Single(l => l.Item.Caption == "Lista de asistencia").Item;
+            var dialogDone = false;
+            SynchronizationContext.Current!.Post(_ => { item.PerformClick(); dialogDone = true; }, null);
+
+            var filters = await FormAsync<frmStudentAttendanceReportFilters>();
+            await Ui.Until(() => Find<SearchLookUpEdit>(filters, "cmbEducationLevel").Properties.DataSource != null);
+            Set(filters, "cmbSchoolTerm", CurrentTerm);
+            Set(filters, "cmbEducationLevel", 2);
+            Set(filters, "cmbGrade", 3);
+            Set(filters, "teGroup", "ZZZZZ");
+            Find<SimpleButton>(filters, "btnOk").PerformClick();
+            await Ui.Until(() => Ui.Messages.Any(m => m.Caption == "Atención"));
+
+            Set(filters, "teGroup", group);
+            Find<SimpleButton>(filters, "btnOk").PerformClick();
+            await Ui.Until(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().Any(f => f.Text == "Vista previa" && f.Visible));
+            var preview = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == "Vista previa");
+            var pages = (ScrollableControl)preview.Controls[0];
+            Assert.True(pages.AutoScrollMinSize.Height > 500);
+
+            preview.Close();
+            Find<SimpleButton>(filters, "btnClose").PerformClick();
+            await Ui.Until(() => dialogDone);
+        });
+    }
+}
