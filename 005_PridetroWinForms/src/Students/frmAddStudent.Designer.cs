@@ -2,7 +2,7 @@ namespace Pridetro.WinForms.Students;
 
 partial class frmAddStudent
 {
-    private System.ComponentModel.IContainer? components = null;
+    private System.ComponentModel.IContainer components = null;
 
     protected override void Dispose(bool disposing)
     {

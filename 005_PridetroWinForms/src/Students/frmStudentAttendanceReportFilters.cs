@@ -147,7 +147,7 @@ namespace Pridetro.WinForms.Students
             }
 
             // Validar grupo
-            if (teGroup.EditValue == null)
+            if (string.IsNullOrWhiteSpace(teGroup.Text))
             {
                 SetError(teGroup, "El grupo es requerido.", ref isValid);
             }
