@@ -16,7 +16,7 @@ internal static class Screens
 {
     /// <summary>
     /// The main window (normal size, so a first page of 20 rows does not fill the grid) showing the
-    /// module T once its first rows are in.
+    /// module T once its toolbar is loaded, which is when its buttons start to work.
     /// </summary>
     public static async Task<T> OpenModuleAsync<T>() where T : Control
     {
@@ -25,7 +25,7 @@ internal static class Screens
         main.Size = new System.Drawing.Size(1000, 450);
         main.Show();
         var module = main.ShowModule<T>();
-        await Ui.Until(() => Grid(module).RowCount > 1);
+        await Ui.Until(() => Field<Control>(module, "ucActionToolbar").Created);
         return module;
     }
 
