@@ -19,7 +19,7 @@ namespace Pridetro.WinForms.Enrollments;
 
 public partial class frmEnrollments : XtraUserControl
 {
-    private const int DefaultBatchSize = 20;
+    private const int DefaultBatchSize = 50;
     private readonly IServiceProvider _serviceProvider;
     private readonly IFindAllEnrollmentsUseCase _findAllEnrollmentsUseCase;
 
@@ -62,7 +62,7 @@ public partial class frmEnrollments : XtraUserControl
         // requested.
         if (e.UserData != null) { return; }
 
-        // Next page number comes from rows already held: 40 loaded gives page 3. This relies on
+        // Next page number comes from rows already held: 100 loaded gives page 3. This relies on
         // every page but the last holding exactly DefaultBatchSize rows and on _loadedItems being
         // cleared on each reconfiguration.
         int page = _loadedItems.Count / DefaultBatchSize + 1;

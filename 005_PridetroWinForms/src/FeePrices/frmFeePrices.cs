@@ -29,7 +29,7 @@ public partial class frmFeePrices : XtraUserControl
 
     #region Fields
 
-    private const int DefaultBatchSize = 20;
+    private const int DefaultBatchSize = 30;
 
     private readonly IFindFeePricesUseCase _findFeePricesUseCase;
     private readonly IServiceProvider _serviceProvider;
@@ -74,7 +74,7 @@ public partial class frmFeePrices : XtraUserControl
         }
 
         // Page number is inferred from rows already held, so it assumes every earlier page came
-        // back full. Example: 40 rows loaded with batch size 20 gives page 3; a short page would
+        // back full. Example: 60 rows loaded with batch size 30 gives page 3; a short page would
         // make the next request repeat or skip rows.
         var page = _loadedItems.Count / DefaultBatchSize + 1;
 

@@ -64,18 +64,18 @@ public class EnrollmentsModuleTests
     }
 
     [Fact]
-    public void Grid_loads_pages_of_20_filters_refreshes_clears_and_copies() => Ui.Run(async () =>
+    public void Grid_loads_pages_filters_refreshes_clears_and_copies() => Ui.Run(async () =>
     {
         var group = TestHost.Unique("").Substring(0, 5).ToUpper();
-        for (var i = 0; i < 21; i++)
+        for (var i = 0; i < 51; i++)
             await EnrolledStudentAsync(group);
         var module = await Screens.OpenModuleAsync<frmEnrollments>();
 
         Screens.Filter(module, "Grupo", group);
-        await Ui.Until(() => Screens.Rows<Enrollment>(module) is { Count: 20 } rows && rows.All(e => e.Group == group));
+        await Ui.Until(() => Screens.Rows<Enrollment>(module) is { Count: 50 } rows && rows.All(e => e.Group == group));
         Screens.ScrollToEnd(module);
-        await Ui.Until(() => Screens.Rows<Enrollment>(module).Count == 21);
-        Assert.Equal(21, Screens.Rows<Enrollment>(module).Select(e => e.Id).Distinct().Count());
+        await Ui.Until(() => Screens.Rows<Enrollment>(module).Count == 51);
+        Assert.Equal(51, Screens.Rows<Enrollment>(module).Select(e => e.Id).Distinct().Count());
 
         var latest = await EnrolledStudentAsync(group);
         Screens.ClickToolbar(module, "btnRefresh");
@@ -88,7 +88,7 @@ public class EnrollmentsModuleTests
         Screens.Filter(module, "Grupo", "ZZZZZ");
         await Ui.Until(() => Screens.Rows<Enrollment>(module).Count == 0);
         Screens.ClickToolbar(module, "btnClearFilters");
-        await Ui.Until(() => Screens.Rows<Enrollment>(module).Count == 20);
+        await Ui.Until(() => Screens.Rows<Enrollment>(module).Count == 50);
     });
 
     [Fact]

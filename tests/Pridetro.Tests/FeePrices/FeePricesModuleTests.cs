@@ -41,10 +41,10 @@ public class FeePricesModuleTests
     }
 
     [Fact]
-    public void Grid_loads_pages_of_20_filters_refreshes_clears_and_copies() => Ui.Run(async () =>
+    public void Grid_loads_pages_filters_refreshes_clears_and_copies() => Ui.Run(async () =>
     {
         var prefix = TestHost.Unique("Precios ");
-        for (var t = 0; t < 4; t++)
+        for (var t = 0; t < 6; t++)
         {
             var term = await CreateTermAsync($"{prefix} {t}");
             for (var level = 1; level <= 3; level++)
@@ -54,12 +54,12 @@ public class FeePricesModuleTests
         var module = await Screens.OpenModuleAsync<frmFeePrices>();
 
         Screens.Filter(module, "Ciclo escolar", prefix);
-        await Ui.Until(() => Screens.Rows<FeePrice>(module) is { Count: 20 } rows && rows.All(p => p.SchoolTerm!.Name.StartsWith(prefix)));
+        await Ui.Until(() => Screens.Rows<FeePrice>(module) is { Count: 30 } rows && rows.All(p => p.SchoolTerm!.Name.StartsWith(prefix)));
         Screens.ScrollToEnd(module);
-        await Ui.Until(() => Screens.Rows<FeePrice>(module).Count == 24);
-        Assert.Equal(24, Screens.Rows<FeePrice>(module).Select(p => p.Id).Distinct().Count());
+        await Ui.Until(() => Screens.Rows<FeePrice>(module).Count == 36);
+        Assert.Equal(36, Screens.Rows<FeePrice>(module).Select(p => p.Id).Distinct().Count());
 
-        var lastTerm = await CreateTermAsync($"{prefix} 4");
+        var lastTerm = await CreateTermAsync($"{prefix} 6");
         await CreatePriceAsync(lastTerm, 2, 2, 4321m);
         Screens.ClickToolbar(module, "btnRefresh");
         await Ui.Until(() => Screens.Rows<FeePrice>(module).FirstOrDefault()?.SchoolTermId == lastTerm.Id);
@@ -70,7 +70,7 @@ public class FeePricesModuleTests
         Screens.Filter(module, "Ciclo escolar", TestHost.Unique("NoExiste"));
         await Ui.Until(() => Screens.Rows<FeePrice>(module).Count == 0);
         Screens.ClickToolbar(module, "btnClearFilters");
-        await Ui.Until(() => Screens.Rows<FeePrice>(module).Count == 20);
+        await Ui.Until(() => Screens.Rows<FeePrice>(module).Count == 30);
     });
 
     [Fact]
