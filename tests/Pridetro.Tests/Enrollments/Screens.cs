@@ -32,15 +32,7 @@ internal static class Screens
     public static TField Field<TField>(object owner, string name) =>
         (TField)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.GetValue(owner);
 
-    /// <summary>
-    /// Raises the button's Click as a mouse click does (the toolbar buttons take no focus, so
-    /// PerformClick would not).
-    /// </summary>
-    public static void Click(Control button)
-    {
-        Assert.True(button.Visible && button.Enabled, $"{button.Text} is not clickable");
-        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(button, [EventArgs.Empty]);
-    }
+    public static void Click(Control button) => Support.Screen.Click(button);
 
     /// <summary>A toolbar button of the module: btnNew, btnEdit, btnDelete, btnRefresh, btnClearFilters.</summary>
     public static void ClickToolbar(Control module, string button) =>

@@ -11,6 +11,7 @@ using Pridetro.Tests.Support;
 using Pridetro.WinForms.Payments;
 using Xunit;
 using static Pridetro.Tests.Payments.PaymentsScreen;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Payments;
 

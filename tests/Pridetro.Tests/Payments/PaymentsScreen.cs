@@ -1,12 +1,6 @@
-using System.Diagnostics;
-using System.Drawing;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Pridetro.Domain.Entities;
 using Pridetro.Domain.Interfaces.UseCases.Enrollments;
 using Pridetro.Domain.Interfaces.UseCases.Invoices;
@@ -14,45 +8,24 @@ using Pridetro.Domain.Interfaces.UseCases.PaymentMethods;
 using Pridetro.Domain.Interfaces.UseCases.Payments;
 using Pridetro.Domain.Interfaces.UseCases.Students;
 using Pridetro.Tests.Support;
-using Pridetro.WinForms;
 using Pridetro.WinForms.Payments;
-using Xunit;
 
 namespace Pridetro.Tests.Payments;
 
 /// <summary>
-/// The Payments module as a user reaches it: the main window (kept small, so the grid shows fewer
-/// rows than a page) opens "Pagos"; its toolbar, reports menu, grid, flyout and the forms they open
-/// are driven through their controls. Data is arranged through the use cases.
+/// The Payments module ("Pagos"): its toolbar, reports menu, grid, flyout and the forms they open.
+/// Data is arranged through the use cases.
 /// </summary>
-internal sealed class PaymentsScreen
+internal sealed class PaymentsScreen : ModuleScreen<frmPayments, InvoicePayment>
 {
     public const int CurrentTerm = 1;
     public const string Preview = "Vista previa";
 
-    private PaymentsScreen(frmPayments module)
+    private PaymentsScreen(frmPayments module) : base(module, "gcInvoicePayments", "#")
     {
-        Module = module;
-        Grid = Find<GridControl>(module, "gcInvoicePayments");
-        View = (GridView)Grid.MainView;
     }
 
-    public frmPayments Module { get; }
-    public GridControl Grid { get; }
-    public GridView View { get; }
-
-    public static Task<PaymentsScreen> OpenAsync()
-    {
-        var main = TestHost.Get<frmMain>();
-        main.WindowState = FormWindowState.Normal;
-        main.Size = new Size(1100, 560);
-        main.Show();
-        return Task.FromResult(new PaymentsScreen(main.ShowModule<frmPayments>()));
-    }
-
-    /// <summary>The rows the grid holds now, in order.</summary>
-    public List<InvoicePayment> Rows =>
-        Enumerable.Range(0, int.MaxValue).Select(View.GetRow).TakeWhile(r => r != null).Cast<InvoicePayment>().ToList();
+    public static Task<PaymentsScreen> OpenAsync() => Task.FromResult(new PaymentsScreen(OpenModule()));
 
     /// <summary>Shows only the payments of one student, through the "Matrícula alumno" filter cell.</summary>
     public async Task ShowStudentAsync(Student student, int count)
@@ -60,39 +33,6 @@ internal sealed class PaymentsScreen
         Filter("Matrícula alumno", student.EnrollmentNumber);
         await Ui.Until(() => Rows.Count == count && Rows.All(r => r.Invoice!.StudentId == student.Id));
         Focus(0);
-    }
-
-    /// <summary>Types a text into the auto-filter row cell of the column with that caption.</summary>
-    public void Filter(string caption, string text)
-    {
-        Grid.CurrentCell = Grid[Column(caption), 0];
-        Grid.BeginEdit(true);
-        Grid.EditingControl.Text = text;
-        Grid.EndEdit();
-    }
-
-    public string? FilterText(string caption) => Grid[Column(caption), 0].Value?.ToString();
-
-    /// <summary>Focuses a grid row (the filter row is above the first one).</summary>
-    public void Focus(int row, string caption = "#") => Grid.CurrentCell = Grid[Column(caption), row + 1];
-
-    /// <summary>Presses a key on the grid, as the keyboard does.</summary>
-    public void Press(Keys keys) =>
-        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)!
-            .Invoke(Grid, [new KeyEventArgs(keys)]);
-
-    private int Column(string caption) =>
-        Grid.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index;
-
-    /// <summary>A toolbar button: btnNew, btnRefresh, btnClearFilters, btnDelete, btnCustom1, btnPrint, btnSendEmail.</summary>
-    public SimpleButton Button(string name) => Find<SimpleButton>(Module, name);
-
-    /// <summary>Clicks a toolbar button as the mouse does (they take no focus, so PerformClick would not).</summary>
-    public void Click(string name)
-    {
-        var button = Button(name);
-        Assert.True(button.Visible && button.Enabled, $"{button.Text} is not clickable");
-        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(button, [EventArgs.Empty]);
     }
 
     /// <summary>
@@ -107,15 +47,6 @@ internal sealed class PaymentsScreen
         Module.BeginInvoke(new Action(item.PerformClick));
     }
 
-    /// <summary>The one visible form of that type, once it is shown.</summary>
-    public static async Task<T> FormAsync<T>() where T : Form
-    {
-        await Ui.Until(() => System.Windows.Forms.Application.OpenForms.OfType<T>().Any(f => f.Visible));
-        return System.Windows.Forms.Application.OpenForms.OfType<T>().Single(f => f.Visible);
-    }
-
-    public static async Task ClosedAsync(Form form) => await Ui.Until(() => form.IsDisposed || !form.Visible);
-
     /// <summary>
     /// A dialog of the reports menu is disposed with its scope once ShowDialog has returned, so the
     /// test goes on outside its modal loop.
@@ -123,12 +54,6 @@ internal sealed class PaymentsScreen
     public static async Task DialogClosedAsync(Form form) => await Ui.Until(() => form.IsDisposed);
 
     public static int Previews => System.Windows.Forms.Application.OpenForms.Cast<Form>().Count(f => f.Text == Preview && f.Visible);
-
-    public static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
-
-    public static void Set(Control root, string name, object? value) => Find<BaseEdit>(root, name).EditValue = value;
-
-    public static string Error(Control root, string name) => Find<BaseEdit>(root, name).ErrorText;
 
     public static bool Said(string text) => Ui.Messages.Any(m => m.Text == text);
 
@@ -184,24 +109,4 @@ internal sealed class PaymentsScreen
     /// </summary>
     public static string[] FileLines(InvoicePayment payment) =>
         File.Exists(TodaysFile) ? File.ReadAllLines(TodaysFile).Where(l => l.EndsWith($"|{payment.Reference} FOLIO {payment.Id}|")).ToArray() : [];
-
-    public static string PdfText(byte[] pdf)
-    {
-        var file = Path.GetTempFileName();
-        try
-        {
-            File.WriteAllBytes(file, pdf);
-            using var process = Process.Start(new ProcessStartInfo("pdftotext", $"-layout \"{file}\" -")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8
-            })!;
-            var text = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return text;
-        }
-        finally
-        {
-            File.Delete(file);
-        }
-    }
 }

@@ -7,6 +7,7 @@ using Pridetro.Tests.Support;
 using Pridetro.WinForms;
 using Xunit;
 using static Pridetro.Tests.Reports.ReportPdfTests;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Reports;
 

@@ -1,5 +1,3 @@
-using System.Diagnostics;
-using System.Text;
 using System.Text.RegularExpressions;
 using Pridetro.Domain.Entities;
 using Pridetro.Domain.Filters;
@@ -10,6 +8,7 @@ using Pridetro.Domain.Interfaces.UseCases.PaymentMethods;
 using Pridetro.Domain.Interfaces.UseCases.Payments;
 using Pridetro.Domain.Interfaces.UseCases.Students;
 using Pridetro.Tests.Support;
+using static Pridetro.Tests.Support.Screen;
 using Xunit;
 
 namespace Pridetro.Tests.Reports;
@@ -37,26 +36,6 @@ public class ReportPdfTests
         var found = await TestHost.Get<IFindAllPaymentsByDateRangeUseCase>().ExecuteAsync(
             new DateRangeFilter { StartDate = dates.Min(), EndDate = dates.Max() });
         return (student, found.Where(p => ids.Contains(p.Id)).ToList());
-    }
-
-    /// <summary>
-    /// The text of a PDF as pdftotext (poppler-utils) reads it; pages are separated by form feeds.
-    /// </summary>
-    internal static string PdfText(byte[] pdf)
-    {
-        var file = Path.GetTempFileName();
-        try
-        {
-            File.WriteAllBytes(file, pdf);
-            using var process = Process.Start(new ProcessStartInfo("pdftotext", $"-layout \"{file}\" -")
-            {
-                UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8
-            })!;
-            var text = process.StandardOutput.ReadToEnd();
-            process.WaitForExit();
-            return text;
-        }
-        finally { File.Delete(file); }
     }
 
     [Fact]

@@ -4,6 +4,7 @@ using Microsoft.EntityFrameworkCore;
 using Pridetro.Domain.Interfaces.Services;
 using Pridetro.Infrastructure;
 using Pridetro.Tests.Support;
+using static Pridetro.Tests.Support.Screen;
 using Pridetro.WinForms.Auth;
 
 namespace Pridetro.Tests.Start;
@@ -43,6 +44,4 @@ internal sealed class LoginScreen
             $"INSERT INTO users (name, email, username, password, password_salt, is_active) VALUES ('Usuario de prueba', {email}, {username}, {hash}, {salt}, {isActive})");
         return email;
     }
-
-    public static T Find<T>(Control root, string name) where T : Control => (T)root.Controls.Find(name, true).Single();
 }

@@ -7,6 +7,7 @@ using Pridetro.Tests.Support;
 using Pridetro.WinForms.Auth;
 using Xunit;
 using static Pridetro.Tests.Start.LoginScreen;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Start;
 

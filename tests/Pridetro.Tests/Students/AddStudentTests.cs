@@ -7,6 +7,7 @@ using Pridetro.WinForms.PostalCodes;
 using Pridetro.WinForms.Students;
 using Xunit;
 using static Pridetro.Tests.Students.StudentsScreen;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Students;
 

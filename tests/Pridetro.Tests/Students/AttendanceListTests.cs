@@ -5,6 +5,7 @@ using Pridetro.Tests.Support;
 using Pridetro.WinForms.Students;
 using Xunit;
 using static Pridetro.Tests.Students.StudentsScreen;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Students;
 

@@ -2,6 +2,7 @@ using Pridetro.Domain.Enums;
 using Pridetro.Tests.Support;
 using Xunit;
 using static Pridetro.Tests.Students.StudentsScreen;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Students;
 

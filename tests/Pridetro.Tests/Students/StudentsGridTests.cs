@@ -3,6 +3,7 @@ using Pridetro.Domain.Entities;
 using Pridetro.Tests.Support;
 using Xunit;
 using static Pridetro.Tests.Students.StudentsScreen;
+using static Pridetro.Tests.Support.Screen;
 
 namespace Pridetro.Tests.Students;
 
