@@ -11,12 +11,10 @@ namespace Pridetro.WinForms.Auth
     public partial class frmLogin : XtraForm
     {
         private readonly IServiceProvider _serviceProvider;
-        private readonly ILoginUseCase _loginUseCase;
 
-        public frmLogin(IServiceProvider serviceProvider, ILoginUseCase loginUseCase)
+        public frmLogin(IServiceProvider serviceProvider)
         {
             _serviceProvider = serviceProvider;
-            _loginUseCase = loginUseCase;
             InitializeComponent();
             tePassword.Properties.UseSystemPasswordChar = true;
         }
@@ -31,7 +29,10 @@ namespace Pridetro.WinForms.Auth
 
             try
             {
-                await _loginUseCase.ExecuteAsync(teEmail.Text.Trim(), tePassword.Text);
+                // Each attempt resolves its use case from a scope of its own, so the user is read as
+                // the database holds it now (after a password reset, for one).
+                using var scope = _serviceProvider.CreateScope();
+                await scope.ServiceProvider.GetRequiredService<ILoginUseCase>().ExecuteAsync(teEmail.Text.Trim(), tePassword.Text);
                 DialogResult = DialogResult.OK;
                 Close();
             }

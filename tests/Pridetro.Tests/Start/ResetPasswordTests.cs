@@ -13,7 +13,8 @@ namespace Pridetro.Tests.Start;
 
 /// <summary>
 /// Job 3: "¿Olvidaste tu contraseña?" opens frmResetPassword; step 1 mails a code, step 2 sets the
-/// new password with it, and the login window then accepts the new password.
+/// new password with it, and the same login window, which already refused this user once, then
+/// accepts the new password and refuses the old one.
 /// </summary>
 public class ResetPasswordTests
 {
@@ -24,6 +25,8 @@ public class ResetPasswordTests
         Ui.Run(async () =>
         {
             var login = Open();
+            login.LogIn(email, "Equivocada1!");
+            await Ui.Until(() => Ui.Messages.Count == 1);
             var link = Find<LinkLabel>(login.Form, "lnkForgotPassword");
             // The link opens the form modally, so it is clicked from the message loop.
             login.Form.BeginInvoke(new Action(() => typeof(LinkLabel)
