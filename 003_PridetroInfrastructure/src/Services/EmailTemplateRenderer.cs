@@ -10,7 +10,7 @@ namespace Pridetro.Infrastructure.Services;
             var bodyBuilder = new System.Text.StringBuilder(template);
             // Replace swaps every occurrence of a placeholder, so the same placeholder can appear
             // several times in a template.
-            bodyBuilder.Replace("{StudentFirstName}", invoice.Student?.GeneralInfo ?? invoice.Student.EnrollmentNumber);
+            bodyBuilder.Replace("{StudentFirstName}", invoice.Student?.GeneralInfo ?? invoice.Student?.EnrollmentNumber);
             bodyBuilder.Replace("{InvoiceDescription}", invoice.Description);
             // For example, 1234.5 renders with two decimals and group separators in the current
             // culture's format.

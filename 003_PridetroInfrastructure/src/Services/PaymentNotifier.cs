@@ -107,8 +107,8 @@ public class PaymentNotifier : IPaymentNotifier
     }
 
     /// <summary>
-    /// Receipts that are already rendered are attached as given, in order. This method does not
-    /// check student for null, even though the warning log allows for it.
+    /// Receipts that are already rendered are attached as given, in order. A null student is not
+    /// refused; it only leaves the logged id and address empty.
     /// </summary>
     public async Task<bool> SendPaymentReceiptsAsync(Student student,
         IEnumerable<(Stream stream, string fileName)> receipts,
@@ -137,12 +137,12 @@ public class PaymentNotifier : IPaymentNotifier
             // The streams are handed to the sender as they are and are not disposed here.
             var attachments = receipts.Select(r => new EmailAttachment(r.fileName, r.stream, "application/pdf")).ToList();
 
-            _logger.LogInformation("Sending payment receipt to student {StudentId} at email {Email}", student.Id, student.Email);
+            _logger.LogInformation("Sending payment receipt to student {StudentId} at email {Email}", student?.Id, student?.Email);
             emailSend = await _emailSender.SendEmailAsync(recipientEmail, subject, body, attachments, cancellationToken: cancellationToken);
         }
         catch (Exception ex)
         {
-            _logger.LogError(ex, "Failed to send payment receipts for student {StudentId}", student.Id);
+            _logger.LogError(ex, "Failed to send payment receipts for student {StudentId}", student?.Id);
             return emailSend;
         }
         

@@ -43,7 +43,7 @@ public class EnrollmentsTests
 
         var (items, total) = await TestHost.Get<IFindAllEnrollmentsUseCase>().ExecuteAsync(1, 20, new EnrollmentFilter
         {
-            StudentEnrollmentNumber = student.EnrollmentNumber, Group = group.ToUpper(), StatusDescription = "activa"
+            StudentEnrollmentNumber = student.EnrollmentNumber, StudentFullName = student.FullName.ToUpper(), Group = group.ToUpper(), StatusDescription = "activa"
         });
 
         Assert.Equal(1, total);

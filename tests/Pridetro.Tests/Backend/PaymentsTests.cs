@@ -1,8 +1,12 @@
 using Pridetro.Domain.Entities;
 using Pridetro.Domain.Enums;
 using Pridetro.Domain.Filters;
+using Microsoft.EntityFrameworkCore;
+using Pridetro.Domain.Interfaces.UseCases.Enrollments;
+using Pridetro.Domain.Interfaces.UseCases.FeePrices;
 using Pridetro.Domain.Interfaces.UseCases.PaymentMethods;
 using Pridetro.Domain.Interfaces.UseCases.Payments;
+using Pridetro.Infrastructure;
 using Pridetro.Tests.Support;
 using Xunit;
 
@@ -51,7 +55,7 @@ public class PaymentsTests
             Assert.Single(FileLinesFor(payments[0])));
         Assert.StartsWith($"{student.EnrollmentNumber}|Primaria|SEPTIEMBRE|Colegiatura|3500.00|", Assert.Single(FileLinesFor(payments[1])));
         var (grid, total) = await TestHost.Get<IFindAllInvoicePaymentsUseCase>().ExecuteAsync(1, 20,
-            new InvoicePaymentFilter { StudentEnrollmentNumber = student.EnrollmentNumber, InvoiceStatusDescription = "Pagada", PaymentMethodDisplayName = "transfer" });
+            new InvoicePaymentFilter { StudentEnrollmentNumber = student.EnrollmentNumber, StudentFullName = student.FullName, InvoiceStatusDescription = "Pagada", PaymentMethodDisplayName = "transfer" });
         Assert.Equal(2, total);
         Assert.All(grid, p => Assert.Equal((student.Id, "Transferencia electrónica"), (p.Invoice!.Student!.Id, p.PaymentMethod!.Name)));
     }
@@ -121,5 +125,30 @@ public class PaymentsTests
         Assert.All(payerRows, r => Assert.Equal(new DateOnly(2031, 8, 3), r.EnrollmentPaymentDate));
         Assert.Equal([(9, new DateOnly(2031, 9, 10))], payerRows.Where(r => r.PaymentDate != null).Select(r => (r.MonthNum, r.PaymentDate!.Value)));
         Assert.All(report.Where(r => r.StudentFullName.StartsWith(other.LastName)), r => Assert.Null(r.EnrollmentPaymentDate ?? r.PaymentDate));
+
+        // Withdrawn and enrolled again in the term, the payer pays a second enrollment fee; the
+        // report shows the later date.
+        await TestHost.Get<ICancelEnrollmentUseCase>().ExecuteAsync(payer.Id);
+        await TestHost.Get<ICreateEnrollmentUseCase>().ExecuteAsync(new Enrollment(payer.Id, Given.CurrentTerm, 2, 3, group, DateOnly.FromDateTime(DateTime.Today)));
+        await PayAsync((await Given.PendingInvoicesAsync(payer.Id)).Where(i => i.FeeConcept!.Code == FeeConceptCode.EnrollmentFee), new DateOnly(2031, 8, 20));
+        report = (await TestHost.Get<IGetMonthlyPaymentsReporUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter
+        {
+            SchoolTermId = Given.CurrentTerm, EducationLevelId = 2, Grade = 3, Group = group
+        })).ToList();
+        Assert.Equal(12, report.Count(r => r.StudentFullName.StartsWith(payer.LastName) && r.EnrollmentPaymentDate == new DateOnly(2031, 8, 20)));
+    }
+
+    [Fact]
+    public async Task Monthly_report_has_the_last_month_of_a_term_that_ends_on_an_earlier_day_than_it_starts()
+    {
+        var term = await SchoolTermsTests.CreateAsync(new DateOnly(2040, 9, 16), new DateOnly(2041, 6, 15));
+        await TestHost.Get<ICreateFeePriceUseCase>().ExecuteAsync(new FeePrice(term.Id, 2, 1, 1000m));
+        await TestHost.Get<ICreateFeePriceUseCase>().ExecuteAsync(new FeePrice(term.Id, 2, 2, 2000m));
+        var student = await Given.EnrolledStudentAsync(termId: term.Id);
+
+        var report = await TestHost.Get<IGetMonthlyPaymentsReporUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter { SchoolTermId = term.Id });
+
+        Assert.Equal([9, 10, 11, 12, 1, 2, 3, 4, 5, 6],
+            report.Where(r => r.StudentFullName.StartsWith(student.LastName)).OrderBy(r => r.MonthOrder).Select(r => r.MonthNum));
     }
 }

@@ -32,6 +32,9 @@ public class StudentsTests
         Assert.Equal(student.EnrollmentNumber, stored.EnrollmentNumber);
         Assert.Equal([3, 4], stored.Guardians.OrderBy(g => g.Id).Select(g => g.OccupationId).Cast<int>());
         Assert.Equal("XAXX010101000", stored.BillingDetail!.TaxId);
+        // The database fills created_at with the current instant, whatever the session's zone.
+        Assert.All([stored.CreatedAt, stored.BillingDetail.CreatedAt],
+            t => Assert.InRange(t!.Value.ToUniversalTime(), DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow.AddMinutes(1)));
         var relation = Assert.Single(stored.StudentRelations);
         Assert.Equal("Hermano", relation.RelationshipType);
         // The sibling gets the mirrored link.

@@ -61,20 +61,20 @@ public class BillingDetailConfiguration : IEntityTypeConfiguration<BillingDetail
             .HasComment("País del código postal")
             .IsRequired();
 
-        // The default converts the current time to Mexico City local time before storing it in a
-        // timestamptz column; it only applies when the insert omits the value.
+        // The default stores the current instant in a timestamptz column; it only applies when the
+        // insert omits the value.
         builder.Property(s => s.CreatedAt)
             .HasColumnName("created_at")
             .HasColumnType("timestamptz")
             .HasComment("Fecha de creación")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd();
         // Set only on insert by this default; nothing here refreshes it on update.
         builder.Property(s => s.UpdatedAt)
             .HasColumnName("updated_at")
             .HasColumnType("timestamptz")
             .HasComment("Fecha de última actualización")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd();
 
         // One-to-one: the foreign key sits on billing_details, so each student has at most one

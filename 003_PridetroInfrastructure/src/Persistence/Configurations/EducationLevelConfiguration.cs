@@ -27,13 +27,13 @@ public class EducationLevelConfiguration : IEntityTypeConfiguration<EducationLev
             .IsRequired()
             .HasComment("Numero maximo de grados del nivel educativo");
 
-        // The default is Mexico City local time and applies only when the insert leaves the value
+        // The default is the current instant and applies only when the insert leaves the value
         // out; there is no updated_at column on this table.
         builder.Property(s => s.CreatedAt)
             .HasColumnName("created_at")
             .HasColumnType("timestamptz")
             .HasComment("Fecha de creación")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd();
 
         // Both codes are optional, so a level can exist before it has a SAT or SEP code.

@@ -71,7 +71,7 @@ public class EnrollmentConfiguration : IEntityTypeConfiguration<Enrollment>
 
         builder.Property(e => e.CreatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("created_at")
             .HasComment("Fecha de creación");
@@ -80,7 +80,7 @@ public class EnrollmentConfiguration : IEntityTypeConfiguration<Enrollment>
         // left to the caller.
         builder.Property(e => e.UpdatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("updated_at")
             .HasComment("Fecha de última actualización");

@@ -40,12 +40,13 @@ public class FeeConceptConfiguration : IEntityTypeConfiguration<FeeConcept>
         // flag rather than by deleting the row.
         builder.Property(e => e.IsActive).HasColumnName("is_active")
             .HasDefaultValue(true)
+            .ValueGeneratedNever()
             .IsRequired()
             .HasComment("Para indicar los conceptos activos/inactivos");
 
         builder.Property(e => e.CreatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("created_at")
             .HasComment("Fecha de creación");

@@ -57,7 +57,7 @@ public class FeePriceConfiguration : IEntityTypeConfiguration<FeePrice>
 
         builder.Property(e => e.CreatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("created_at")
             .HasComment("Fecha de creación");
@@ -65,7 +65,7 @@ public class FeePriceConfiguration : IEntityTypeConfiguration<FeePrice>
         // The database fills this column only on insert. Price changes must set it themselves.
         builder.Property(e => e.UpdatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("updated_at")
             .HasComment("Fecha de última actualización");

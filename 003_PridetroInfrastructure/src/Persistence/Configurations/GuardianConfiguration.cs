@@ -51,14 +51,14 @@ public class GuardianConfiguration : IEntityTypeConfiguration<Guardian>
 
         builder.Property(g => g.CreatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("created_at")
             .HasComment("Fecha de creación");
 
         builder.Property(g => g.UpdatedAt)
             .HasColumnType("timestamptz")
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'")
+            .HasDefaultValueSql("CURRENT_TIMESTAMP")
             .ValueGeneratedOnAdd()
             .HasColumnName("updated_at")
             .HasComment("Fecha de última actualización");

@@ -90,7 +90,7 @@ public class InvoiceConfiguration : IEntityTypeConfiguration<Invoice>
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         builder.Property(e => e.UpdatedAt)
             .HasColumnName("updated_at")

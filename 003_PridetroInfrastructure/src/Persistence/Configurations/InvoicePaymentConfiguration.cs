@@ -48,7 +48,7 @@ public class InvoicePaymentConfiguration : IEntityTypeConfiguration<InvoicePayme
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         builder.HasOne(e => e.Invoice)
             .WithMany()

@@ -34,6 +34,6 @@ public class OccupationConfiguration : IEntityTypeConfiguration<Occupation>
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
     }
 }

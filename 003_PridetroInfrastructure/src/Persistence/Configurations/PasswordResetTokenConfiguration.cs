@@ -46,6 +46,6 @@ public class PasswordResetTokenConfiguration : IEntityTypeConfiguration<Password
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
     }
 }

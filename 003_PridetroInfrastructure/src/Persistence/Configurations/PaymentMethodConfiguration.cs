@@ -43,6 +43,6 @@ public class PaymentMethodConfiguration : IEntityTypeConfiguration<PaymentMethod
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
     }
 }

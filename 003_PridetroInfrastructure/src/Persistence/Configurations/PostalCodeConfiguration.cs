@@ -57,6 +57,6 @@ public class PostalCodeConfiguration : IEntityTypeConfiguration<PostalCode>
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
     }
 }

@@ -41,7 +41,7 @@ public class SchoolTermConfiguration : IEntityTypeConfiguration<SchoolTerm>
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         builder.Property(e => e.UpdatedAt)
             .HasColumnName("updated_at")

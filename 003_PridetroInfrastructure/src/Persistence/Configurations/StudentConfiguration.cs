@@ -143,7 +143,7 @@ public class StudentConfiguration : IEntityTypeConfiguration<Student>
             .HasColumnName("scholarship_percentage")
             .HasComment("Porcentaje de descuento por beca")
             .HasColumnType("decimal(5,2)")
-            .HasDefaultValue(0)
+            .HasDefaultValue(0m)
             .IsRequired();
 
         // Stored as the enum member's name, not its number. Renaming a StudentStatus member leaves
@@ -166,7 +166,7 @@ public class StudentConfiguration : IEntityTypeConfiguration<Student>
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         // Set only on insert by this default. Nothing here changes it on later updates.
         builder.Property(s => s.UpdatedAt)
@@ -174,7 +174,7 @@ public class StudentConfiguration : IEntityTypeConfiguration<Student>
             .HasComment("Fecha de última actualización")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         // Required FK with no navigation back from EducationLevel. Saving a student with an
         // unknown level id fails on the constraint.

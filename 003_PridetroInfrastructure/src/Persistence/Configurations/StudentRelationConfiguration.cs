@@ -45,7 +45,7 @@ public class StudentRelationConfiguration : IEntityTypeConfiguration<StudentRela
             .HasComment("Fecha de creación")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         builder.HasOne(e => e.Student)
             .WithMany(s => s.StudentRelations)

@@ -60,18 +60,19 @@ public class UserConfiguration : IEntityTypeConfiguration<User>
             .HasMaxLength(255)
             .IsRequired();
 
-        // A false value is omitted from the INSERT as the CLR default would be, but true is
-        // written explicitly. Either way, an explicit false is kept.
+        // The value is always written, so an explicit false is kept; the database default only
+        // serves inserts made outside EF.
         builder.Property(e => e.IsActive)
             .HasColumnName("is_active")
             .HasDefaultValue(true)
+            .ValueGeneratedNever()
             .IsRequired();
 
         builder.Property(e => e.CreatedAt)
             .HasColumnName("created_at")
             .HasColumnType("timestamptz")
             .ValueGeneratedOnAdd()
-            .HasDefaultValueSql("CURRENT_TIMESTAMP AT TIME ZONE 'America/Mexico_City'");
+            .HasDefaultValueSql("CURRENT_TIMESTAMP");
 
         // Marked as generated on add but given no SQL default here, so its value comes from
         // whatever the entity sets.

@@ -46,12 +46,11 @@ public class EnrollmentRepository(AppDbContext context) : IEnrollmentRepository
 
             if (!string.IsNullOrWhiteSpace(filter.StudentFullName))
             {
-                // The full-name term must appear whole inside either the first or the last name,
-                // so "Ana Lopez" matches neither name on its own.
+                // The term is looked for in the full name as shown, first name then last name, so
+                // "Ana Lopez" finds Ana Lopez.
                 var searchTerm = filter.StudentFullName.ToLower().Trim();
                 query = query.Where(e =>
-                    e.Student.FirstName.ToLower().Contains(searchTerm) ||
-                    e.Student.LastName.ToLower().Contains(searchTerm)
+                    (e.Student.FirstName + " " + e.Student.LastName).ToLower().Contains(searchTerm)
                 );
             }
 

@@ -44,12 +44,10 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
 
             if (!string.IsNullOrWhiteSpace(filter.StudentFullName))
             {
-                // Both name parts are searched separately, so a term spanning the first and last
-                // name matches neither.
+                // The term is looked for in the full name as shown, first name then last name.
                 var searchTerm = filter.StudentFullName.ToLower().Trim();
                 query = query.Where(p =>
-                    p.Invoice.Student.FirstName.ToLower().Contains(searchTerm) ||
-                    p.Invoice.Student.LastName.ToLower().Contains(searchTerm));
+                    (p.Invoice.Student.FirstName + " " + p.Invoice.Student.LastName).ToLower().Contains(searchTerm));
             }
 
             if (!string.IsNullOrWhiteSpace(filter.StudentEnrollmentNumber))
@@ -251,7 +249,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
         // Periods run one per calendar month from the start month through the end month, keyed by
         // year and month only. A term from 2024-09-15 to 2025-06-30 gives ten periods, September
         // to June.
-        var current = schoolTerm.StartAt;
+        var current = new DateOnly(schoolTerm.StartAt.Year, schoolTerm.StartAt.Month, 1);
         while (current <= schoolTerm.EndAt)
         {
             periods.Add(new MonthPeriod(current.Year, current.Month));
@@ -269,7 +267,9 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                     (filter.Grade == null || e.Grade == filter.Grade) &&
                     (filter.Group == null || e.Group == filter.Group)));
 
-        var enrollmentPayments = await _context.Invoices
+        // A student may hold more than one paid enrollment fee in the term (withdrawn, then
+        // enrolled again); the latest payment date is shown.
+        var enrollmentPayments = (await _context.Invoices
             .AsNoTracking()
             .Where(invoice => invoice.SchoolTermId == filter.SchoolTermId &&
                         (filter.EducationLevelId == null || invoice.EducationLevelId == filter.EducationLevelId) &&
@@ -286,10 +286,11 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                     invoice.StudentId,
                     payment.PaymentDate
                 })
-            .ToDictionaryAsync(
-                p => p.StudentId,
-                p => (DateOnly?)p.PaymentDate,
-                cancellationToken);
+            .ToListAsync(cancellationToken))
+            .GroupBy(p => p.StudentId)
+            .ToDictionary(
+                g => g.Key,
+                g => (DateOnly?)g.Max(p => p.PaymentDate));
 
         var tuitionPayments = await _context.Invoices
             .AsNoTracking()

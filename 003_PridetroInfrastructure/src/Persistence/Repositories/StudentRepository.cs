@@ -251,8 +251,8 @@ public class StudentRepository : IStudentRepository
             if (filter.SchoolTermId != null)
             {
                 // With a term given, the student must have an enrollment in that term that also
-                // matches any given level, grade and group. The checks below still apply those
-                // same values to the student's own current fields as well.
+                // matches any given level, grade and group. The checks below apply those values
+                // to the student's own current fields only when no term is given.
                 query = query.Where(s => _context.Enrollments.Any(e =>
                     e.StudentId == s.Id &&
                     e.SchoolTermId == filter.SchoolTermId.Value &&
@@ -262,17 +262,17 @@ public class StudentRepository : IStudentRepository
                 ));
             }
 
-            if (filter.EducationLevelId != null)
+            if (filter.SchoolTermId == null && filter.EducationLevelId != null)
             {
                 query = query.Where(s => s.EducationLevelId == filter.EducationLevelId.Value);
             }
 
-            if (filter.Grade != null)
+            if (filter.SchoolTermId == null && filter.Grade != null)
             {
                 query = query.Where(s => s.Grade == filter.Grade.Value);
             }
 
-            if (!string.IsNullOrWhiteSpace(filter.Group))
+            if (filter.SchoolTermId == null && !string.IsNullOrWhiteSpace(filter.Group))
             {
                 // Group is matched exactly after trimming the filter, unlike the case-insensitive
                 // substring search in FindAllAsync.
