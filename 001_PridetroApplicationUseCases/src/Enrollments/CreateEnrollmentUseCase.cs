@@ -142,10 +142,9 @@ public class CreateEnrollmentUseCase : ICreateEnrollmentUseCase
             _settings.GetSettingValue(ENROLLMENT_DUE_DAYS_KEY, DEFAULT_ENROLLMENT_DUE_DAYS)
         );
 
-        // With period 1 the month offset is zero, so this produces day N of the current UTC month,
-        // not today plus N days. For example, with today 2024-03-20 and 7, the result is
-        // 2024-03-07.
-        var dueDate = CalculateDueDate(DateOnly.FromDateTime(DateTime.UtcNow), 1, enrollmentDueDays);
+        // The enrollment fee falls due the configured number of days after today (UTC). For
+        // example, with today 2024-03-20 and 7, the result is 2024-03-27.
+        var dueDate = DateOnly.FromDateTime(DateTime.UtcNow).AddDays(enrollmentDueDays);
 
         // The scholarship applies only when HasScholarship is true. It is a percentage in the
         // 0–100 scale.

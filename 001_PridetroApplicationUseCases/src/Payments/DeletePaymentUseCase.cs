@@ -42,14 +42,13 @@ namespace Pridetro.Application.UseCases.Payments
 
             _unitOfWork.InvoicePayments.Delete(payment);
 
-            // Only today's file is searched, so a payment recorded on an earlier day keeps its
-            // line in that day's file.
-            var fileName = $"{DateTime.Now:ddMMyyyy}.TXT";
-            // The file is rewritten before the database save; if the save fails, the line is
-            // already gone.
-            _managePaymentFileUseCase.RemoveRecord(fileName, payment.Id);
+            // The line is in the file of the local day the payment was recorded on, as
+            // CreatePaymentUseCase names it.
+            var fileName = $"{payment.CreatedAt?.ToLocalTime() ?? DateTime.Now:ddMMyyyy}.TXT";
 
             await _unitOfWork.SaveChangesAsync(cancellationToken);
+            // The file is rewritten only after the database save, so a failed save keeps the line.
+            _managePaymentFileUseCase.RemoveRecord(fileName, payment.Id);
         }
     }
 }

@@ -18,14 +18,16 @@ public class PaymentsTests
     /// Where ManagePaymentFileUseCase keeps today's file: C:\Pridetro on Windows; under Mono the
     /// same Path.Combine gives a folder relative to the current directory.
     /// </summary>
-    private static string TodaysFile => Path.Combine(@"C:\", "Pridetro", $"{DateTime.Now:ddMMyyyy}.TXT");
+    private static string FileOf(DateTime day) => Path.Combine(@"C:\", "Pridetro", $"{day:ddMMyyyy}.TXT");
 
     /// <summary>
     /// The file outlives the test database, so a line is told apart by its reference (random
     /// digits, see PayAsync) as well as its folio.
     /// </summary>
-    private static string[] FileLinesFor(InvoicePayment payment) =>
-        File.Exists(TodaysFile) ? File.ReadAllLines(TodaysFile).Where(l => l.EndsWith($"|{payment.Reference} FOLIO {payment.Id}|")).ToArray() : [];
+    private static string[] FileLinesFor(InvoicePayment payment, DateTime? day = null) =>
+        File.Exists(FileOf(day ?? DateTime.Now))
+            ? File.ReadAllLines(FileOf(day ?? DateTime.Now)).Where(l => l.EndsWith($"|{payment.Reference} FOLIO {payment.Id}|")).ToArray()
+            : [];
 
     private static async Task<PaymentMethod> MethodAsync(string code) =>
         (await TestHost.Get<IFindAllPaymentMethodsUseCase>().ExecuteAsync()).Single(m => m.Code == code);
@@ -73,6 +75,18 @@ public class PaymentsTests
         Assert.Empty(FileLinesFor(payment));
         Assert.Null(await TestHost.Get<IFindPaymentByIdUseCase>().ExecuteAsync(payment.Id));
         Assert.Contains(await Given.PendingInvoicesAsync(student.Id), i => i.Id == invoice.Id);
+
+        // A payment recorded yesterday has its line in yesterday's file, which is the one searched.
+        var earlier = (await PayAsync([invoice], DateOnly.FromDateTime(DateTime.Today))).Single();
+        var yesterday = DateTime.Now.AddDays(-1);
+        using (var context = TestHost.Get<IDbContextFactory<AppDbContext>>().CreateDbContext())
+            await context.Database.ExecuteSqlInterpolatedAsync($"UPDATE invoice_payments SET created_at = created_at - interval '1 day' WHERE id = {earlier.Id}");
+        File.AppendAllLines(FileOf(yesterday), FileLinesFor(earlier));
+        TestHost.Get<IManagePaymentFileUseCase>().RemoveRecord(Path.GetFileName(FileOf(DateTime.Now)), earlier.Id);
+
+        await TestHost.Get<IDeletePaymentUseCase>().ExecuteAsync(earlier.Id);
+
+        Assert.Empty(FileLinesFor(earlier, yesterday));
     }
 
     [Fact]

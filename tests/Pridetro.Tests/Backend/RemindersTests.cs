@@ -10,7 +10,7 @@ public class RemindersTests
     public async Task Pending_invoices_due_this_month_are_found_once_and_skipped_after_their_reminder_is_saved()
     {
         var student = await Given.EnrolledStudentAsync();
-        // The enrollment fee falls due in the current month (tuition too, outside July and August).
+        // The invoices due in the enrollment fee's month (a week from now) are the ones looked for.
         var fee = (await Given.PendingInvoicesAsync(student.Id)).Single(i => i.FeeConcept!.Code == "enrollment");
         var dueThisMonth = (await Given.PendingInvoicesAsync(student.Id))
             .Where(i => i.DueDate.Year == fee.DueDate.Year && i.DueDate.Month == fee.DueDate.Month).Select(i => i.Id).OrderBy(id => id).ToList();

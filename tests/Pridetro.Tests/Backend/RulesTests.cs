@@ -38,14 +38,15 @@ public class RulesTests
         await TestHost.Get<ICreateFeePriceUseCase>().ExecuteAsync(new FeePrice(term.Id, 2, 2, 200m));
         var settings = TestHost.Get<IPridetroSettings>();
         var tuitionDay = int.Parse(settings.GetSettingValue("TuitionDueDateDay"));
-        var enrollmentDay = int.Parse(settings.GetSettingValue("EnrollmentDueDays"));
+        var enrollmentDays = int.Parse(settings.GetSettingValue("EnrollmentDueDays"));
 
         var student = await Given.EnrolledStudentAsync(termId: term.Id);
 
         var invoices = await Given.PendingInvoicesAsync(student.Id, term.Id);
         var fee = invoices.Single(i => i.FeeConcept!.Code == FeeConceptCode.EnrollmentFee);
-        // The enrollment fee falls due on day EnrollmentDueDays of the current month.
-        Assert.Equal((new DateOnly(DateTime.UtcNow.Year, DateTime.UtcNow.Month, enrollmentDay), DateTime.UtcNow.Month), (fee.DueDate, fee.PeriodNumber));
+        // The enrollment fee falls due EnrollmentDueDays days after today, in that date's month.
+        var feeDue = DateOnly.FromDateTime(DateTime.UtcNow).AddDays(enrollmentDays);
+        Assert.Equal((feeDue, feeDue.Month), (fee.DueDate, fee.PeriodNumber));
         Assert.Equal(
             [
                 (new DateOnly(2040, 11, tuitionDay), 11, $"Colegiatura Noviembre/2040 - Ciclo {term.Name}"),

@@ -29,7 +29,11 @@ public class SendRemindersJobTests
         await TestHost.Get<ICreateStudentUseCase>().ExecuteAsync(student);
         await TestHost.Get<ICreateEnrollmentUseCase>().ExecuteAsync(
             new Enrollment(student.Id, 1, 2, 3, "A", DateOnly.FromDateTime(DateTime.Today)));
-        // The enrollment fee falls due this month, and the tuition too unless it is July or August.
+        // The tuition falls due this month unless it is July or August; the enrollment fee, due a week
+        // from now, is set due today so that something is due this month on any day.
+        using (var context = TestHost.Get<IDbContextFactory<AppDbContext>>().CreateDbContext())
+            await context.Database.ExecuteSqlInterpolatedAsync(
+                $"UPDATE invoices SET due_date = CURRENT_DATE WHERE student_id = {student.Id} AND description LIKE 'Inscripción%'");
         var dueThisMonth = (await TestHost.Get<IFindPendingInvoiceByStudentAndSchoolTermUseCase>().ExecuteAsync(student.Id, 1))
             .Where(i => i.DueDate.Year == DateTime.Today.Year && i.DueDate.Month == DateTime.Today.Month).ToList();
         Assert.NotEmpty(dueThisMonth);
