@@ -42,17 +42,23 @@ public partial class frmEnrollments : XtraUserControl
     {
         // Any change of filter or sort restarts paging from page 1, so rows from the previous
         // configuration must not stay counted here.
-        _loadedItems.Clear();
+        lock (_loadedItems) _loadedItems.Clear();
 
         e.RowsTask = Task.Run(async () =>
         {
             var (items, totalItems) = await LoadEnrollments(e.ConfigurationInfo, 1, DefaultBatchSize, e.CancellationToken);
-            _loadedItems.AddRange(items);
+            // A cancelled task of an earlier filter or sort adds nothing, and the lock keeps
+            // the list from being cleared while rows are added.
+            lock (_loadedItems)
+            {
+                e.CancellationToken.ThrowIfCancellationRequested();
+                _loadedItems.AddRange(items);
 
-            // The grid gets a copy of the list so later AddRange calls in MoreRows do not change
-            // the rows it already holds. More rows are reported while the server total exceeds
-            // what is loaded.
-            return new VirtualServerModeRowsTaskResult(_loadedItems.ToList(), totalItems > _loadedItems.Count);
+                // The grid gets a copy of the list so later AddRange calls in MoreRows do not change
+                // the rows it already holds. More rows are reported while the server total exceeds
+                // what is loaded.
+                return new VirtualServerModeRowsTaskResult(_loadedItems.ToList(), totalItems > _loadedItems.Count);
+            }
         }, e.CancellationToken);
     }
 
@@ -70,11 +76,16 @@ public partial class frmEnrollments : XtraUserControl
         e.RowsTask = Task.Run(async () =>
         {
             (IEnumerable<Enrollment> items, int totalItems) = await LoadEnrollments(e.ConfigurationInfo, page, DefaultBatchSize, e.CancellationToken);
-            _loadedItems.AddRange(items);
+            // As above: rows of a cancelled configuration are not added.
+            lock (_loadedItems)
+            {
+                e.CancellationToken.ThrowIfCancellationRequested();
+                _loadedItems.AddRange(items);
 
-            // Only the new page goes back to the grid, because it appends MoreRows results to the
-            // rows it already has.
-            return new VirtualServerModeRowsTaskResult(items.ToArray(), _loadedItems.Count < totalItems);
+                // Only the new page goes back to the grid, because it appends MoreRows results to the
+                // rows it already has.
+                return new VirtualServerModeRowsTaskResult(items.ToArray(), _loadedItems.Count < totalItems);
+            }
         }, e.CancellationToken);
     }
 

@@ -45,7 +45,7 @@ public partial class frmFeePrices : XtraUserControl
     {
         // A filter or sort change restarts paging from page 1, so the previously loaded rows must
         // be dropped first or the page count would be off.
-        _loadedItems.Clear();
+        lock (_loadedItems) _loadedItems.Clear();
 
         e.RowsTask = Task.Run(async () =>
         {
@@ -54,13 +54,19 @@ public partial class frmFeePrices : XtraUserControl
 
             // _loadedItems is written from a pool thread here, so it is the running total the
             // MoreRows handler reads to pick the next page.
-            _loadedItems.AddRange(items);
+            // A cancelled task of an earlier filter or sort adds nothing, and the lock keeps
+            // the list from being cleared while rows are added.
+            lock (_loadedItems)
+            {
+                e.CancellationToken.ThrowIfCancellationRequested();
+                _loadedItems.AddRange(items);
 
-            // The whole loaded list is returned here because this result replaces the grid
-            // contents.
-            return new VirtualServerModeRowsTaskResult(
-                _loadedItems.ToArray(),
-                totalCount > _loadedItems.Count, null);
+                // The whole loaded list is returned here because this result replaces the grid
+                // contents.
+                return new VirtualServerModeRowsTaskResult(
+                    _loadedItems.ToArray(),
+                    totalCount > _loadedItems.Count, null);
+            }
         }, e.CancellationToken);
     }
 
@@ -83,13 +89,18 @@ public partial class frmFeePrices : XtraUserControl
             var (data, totalCount) = await LoadFeePrices(e.ConfigurationInfo, page, DefaultBatchSize, e.CancellationToken);
             var items = data.ToList();
 
-            _loadedItems.AddRange(items);
+            // As above: rows of a cancelled configuration are not added.
+            lock (_loadedItems)
+            {
+                e.CancellationToken.ThrowIfCancellationRequested();
+                _loadedItems.AddRange(items);
 
-            // Only the new page is returned, since the grid appends these rows; more rows exist
-            // while the loaded count is below the server total.
-            return new VirtualServerModeRowsTaskResult(
-                items.ToArray(),
-                _loadedItems.Count < totalCount, null);
+                // Only the new page is returned, since the grid appends these rows; more rows exist
+                // while the loaded count is below the server total.
+                return new VirtualServerModeRowsTaskResult(
+                    items.ToArray(),
+                    _loadedItems.Count < totalCount, null);
+            }
         }, e.CancellationToken);
     }
 

@@ -60,9 +60,11 @@ namespace Pridetro.WinForms.Payments
             var company = _companyProvider.CurrentCompany;
 
             // An empty result shows an information message and returns before any report is built,
-            // so no blank preview opens.
+            // so no blank preview opens. The wait form is closed first so that it does not cover
+            // the message.
             if (payments.ToList().Count == 0)
             {
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show("No se encontró información con los criterios de búsqueda", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
@@ -99,11 +101,16 @@ namespace Pridetro.WinForms.Payments
             {
                 await GenerateReport();
             }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseForm(false);
+                XtraMessageBox.Show($"Error al generar el reporte: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 // Runs even if loading or building the report throws, so the wait form is never
-                // left open.
-                SplashScreenManager.CloseForm();
+                // left open; it may already be closed for the no-data message.
+                SplashScreenManager.CloseForm(false);
             }
         }
 

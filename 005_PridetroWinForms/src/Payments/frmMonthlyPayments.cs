@@ -96,7 +96,11 @@ namespace Pridetro.WinForms.Payments
             gcMonthlyPayments.DataSource = rows;
 
             if (rows.Count == 0)
+            {
+                // The wait form is closed first so that it does not cover the message.
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show("No se encontró información con los criterios de búsqueda", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private async void frmMonthlyPayments_Load(object sender, EventArgs e)
@@ -127,6 +131,11 @@ namespace Pridetro.WinForms.Payments
             try
             {
                 await LoadMonthlyPaymentsAsync();
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseForm(false);
+                XtraMessageBox.Show($"Error al consultar los pagos: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -56,6 +56,8 @@ namespace Pridetro.WinForms.Payments
             var payments = (await _findAllPaymentsByDateRangeUseCase.ExecuteAsync(filter)).ToList();
             if (payments.Count == 0)
             {
+                // The wait form is closed first so that it does not cover the message.
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show("No se encontró información con los criterios de búsqueda", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }

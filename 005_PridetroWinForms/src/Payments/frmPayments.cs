@@ -54,17 +54,23 @@ namespace Pridetro.WinForms.Payments
             // Emptying the list here restarts paging at page 1 after a filter or sort change.
             // Without it, the next page would be computed from rows that belong to the old
             // configuration.
-            _loadedItems.Clear();
+            lock (_loadedItems) _loadedItems.Clear();
 
             e.RowsTask = Task.Run(async () =>
             {
                 var (items, total) = await LoadInvoicePaymentsAsync(e.ConfigurationInfo, 1, DefaultBatchSize, e.CancellationToken);
-                _loadedItems.AddRange(items);
+                // A cancelled task of an earlier filter or sort adds nothing, and the lock keeps
+                // the list from being cleared while rows are added.
+                lock (_loadedItems)
+                {
+                    e.CancellationToken.ThrowIfCancellationRequested();
+                    _loadedItems.AddRange(items);
 
-                // Here the flag says whether more rows exist. With 45 payments in total and 20
-                // loaded, it is true. With 15 in total and 15 loaded, it is false, and no further
-                // pages are asked for.
-                return new VirtualServerModeRowsTaskResult(items.ToArray(), total > _loadedItems.Count);
+                    // Here the flag says whether more rows exist. With 45 payments in total and 20
+                    // loaded, it is true. With 15 in total and 15 loaded, it is false, and no further
+                    // pages are asked for.
+                    return new VirtualServerModeRowsTaskResult(items.ToArray(), total > _loadedItems.Count);
+                }
             }, e.CancellationToken);
         }
 
@@ -83,11 +89,16 @@ namespace Pridetro.WinForms.Payments
             e.RowsTask = Task.Run(async () =>
             {
                 var (items, totalItems) = await LoadInvoicePaymentsAsync(e.ConfigurationInfo, page, DefaultBatchSize, e.CancellationToken);
-                _loadedItems.AddRange(items);
+                // As above: rows of a cancelled configuration are not added.
+                lock (_loadedItems)
+                {
+                    e.CancellationToken.ThrowIfCancellationRequested();
+                    _loadedItems.AddRange(items);
 
-                // The same test is written the other way round. The grid stops asking for rows
-                // once the loaded count reaches the total the use case reports.
-                return new VirtualServerModeRowsTaskResult(items.ToArray(), _loadedItems.Count < totalItems);
+                    // The same test is written the other way round. The grid stops asking for rows
+                    // once the loaded count reaches the total the use case reports.
+                    return new VirtualServerModeRowsTaskResult(items.ToArray(), _loadedItems.Count < totalItems);
+                }
             }, e.CancellationToken);
         }
         #endregion Virtual Mode
@@ -229,25 +240,32 @@ namespace Pridetro.WinForms.Payments
         #region Report Methods
         private async Task PrintPaymentReceipt(int id)
         {
-            var item = await _findPaymentByIdUseCase.ExecuteAsync(id);
-
-            if (item == null)
-                return;
-
-            // The receipt report binds to a list, so the single payment is wrapped in a one-item
-            // list.
-            var source = new List<InvoicePayment> { item };
-            var report = new RptPaymentReceiptPreform
+            try
             {
-                DataSource = source
-            };
+                var item = await _findPaymentByIdUseCase.ExecuteAsync(id);
 
-            var printTool = new ReportPrintTool(report, false)
+                if (item == null)
+                    return;
+
+                // The receipt report binds to a list, so the single payment is wrapped in a one-item
+                // list.
+                var source = new List<InvoicePayment> { item };
+                var report = new RptPaymentReceiptPreform
+                {
+                    DataSource = source
+                };
+
+                var printTool = new ReportPrintTool(report, false)
+                {
+                    AutoShowParametersPanel = false,
+                };
+
+                printTool.ShowPreview();
+            }
+            catch (Exception ex)
             {
-                AutoShowParametersPanel = false,
-            };
-
-            printTool.ShowPreview();
+                XtraMessageBox.Show($"Error al imprimir el recibo: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion Report Methods
 

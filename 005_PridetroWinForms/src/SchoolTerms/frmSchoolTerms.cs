@@ -181,18 +181,25 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
     {
         // A change of filter or sort starts over from page 1, so the accumulated rows are dropped
         // first. Otherwise the page math in MoreRows would count rows from the old query.
-        _loadedItems.Clear();
+        lock (_loadedItems) _loadedItems.Clear();
         e.RowsTask = Task.Run(async () =>
         {
             var (schoolTerms, total) = await LoadSchoolTerms(e.ConfigurationInfo, 1, DefaultBatchSize, e.CancellationToken);
 
-            _loadedItems.AddRange(schoolTerms);
+            // A cancelled task of an earlier filter or sort adds nothing, and the lock keeps
 
-            // The grid gets a copy of the list, so later AddRange calls in MoreRows do not change
-            // the rows it already holds. More rows are reported while the server total is larger
-            // than what has been loaded.
-            VirtualServerModeRowsTaskResult result = new(_loadedItems.ToList(), total > _loadedItems.Count);
-            return result;
+            // the list from being cleared while rows are added.
+            lock (_loadedItems)
+            {
+                e.CancellationToken.ThrowIfCancellationRequested();
+                _loadedItems.AddRange(schoolTerms);
+
+                // The grid gets a copy of the list, so later AddRange calls in MoreRows do not change
+                // the rows it already holds. More rows are reported while the server total is larger
+                // than what has been loaded.
+                VirtualServerModeRowsTaskResult result = new(_loadedItems.ToList(), total > _loadedItems.Count);
+                return result;
+            }
         }, e.CancellationToken);
     }
 
@@ -209,12 +216,17 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
         {
             var (schoolTerms, total) = await LoadSchoolTerms(e.ConfigurationInfo, page, DefaultBatchSize, e.CancellationToken);
 
-            _loadedItems.AddRange(schoolTerms);
+            // As above: rows of a cancelled configuration are not added.
+            lock (_loadedItems)
+            {
+                e.CancellationToken.ThrowIfCancellationRequested();
+                _loadedItems.AddRange(schoolTerms);
 
-            // Only the new batch goes back to the grid, and the accumulated count decides whether
-            // to ask again.
-            VirtualServerModeRowsTaskResult result = new(schoolTerms.ToArray(), _loadedItems.Count < total);
-            return result;
+                // Only the new batch goes back to the grid, and the accumulated count decides whether
+                // to ask again.
+                VirtualServerModeRowsTaskResult result = new(schoolTerms.ToArray(), _loadedItems.Count < total);
+                return result;
+            }
         }, e.CancellationToken);
     }
 

@@ -173,9 +173,14 @@ namespace Pridetro.WinForms.Shared
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public System.Drawing.Image CustomButton1Image
         {
-            // This sets the raster Image, while the designer assigned an SvgImage to this button.
+            // The designer assigned an SvgImage to this button, which would be shown instead of a
+            // raster Image, so setting a picture drops it.
             get => btnCustom1.ImageOptions.Image;
-            set => btnCustom1.ImageOptions.Image = value;
+            set
+            {
+                btnCustom1.ImageOptions.SvgImage = null;
+                btnCustom1.ImageOptions.Image = value;
+            }
         }
 
         /// <summary>Expone el botón para que el caller configure su propio Image SVG.</summary>

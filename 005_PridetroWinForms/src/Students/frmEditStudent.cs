@@ -252,13 +252,22 @@ public partial class frmEditStudent : XtraForm
     /// <summary>
     /// Order matters here. Occupation and education-level lists are filled before the record is
     /// loaded, so the ids assigned to the control afterwards have entries to select. A failure in
-    /// either list shows a message and loading still goes on.
+    /// either list shows a message and loading still goes on; a failure loading the record shows a
+    /// message and closes the form, so a half-filled form is never saved.
     /// </summary>
     private async void frmEditStudent_Load(object sender, EventArgs e)
     {
         await LoadOccupationsAsync();
         await LoadEducationLevelsAsync();
-        await LoadStudentDataAsync();
+        try
+        {
+            await LoadStudentDataAsync();
+        }
+        catch (Exception ex)
+        {
+            XtraMessageBox.Show("Error al cargar el alumno: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            Close();
+        }
     }
 
     private async Task LoadStudentDataAsync()

@@ -207,14 +207,16 @@ namespace Pridetro.WinForms.Students
             return await _findEnrolledStudentsUseCase.ExecuteAsync(filter);
         }
 
-        private async void GenerateReport()
+        private async System.Threading.Tasks.Task GenerateReport()
         {
             var students = await LoadEnrolledStudents();
             var company = _companyProvider.CurrentCompany;
 
-            // An empty result shows a notice and returns before any report is built.
+            // An empty result shows a notice and returns before any report is built. The wait
+            // form is closed first so that it does not cover the notice.
             if (!students.ToList().Any())
             {
+                SplashScreenManager.CloseForm(false);
                 DevExpress.XtraEditors.XtraMessageBox.Show("No se encontró información con los criterios de búsqueda", "Atención",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -236,7 +238,7 @@ namespace Pridetro.WinForms.Students
             tool.ShowPreview();
         }
 
-        private void btnOk_Click(object sender, EventArgs e)
+        private async void btnOk_Click(object sender, EventArgs e)
         {
             // Validation runs before the wait form opens, so its message box is not covered by the
             // wait form.
@@ -248,7 +250,12 @@ namespace Pridetro.WinForms.Students
 
             try
             {
-                GenerateReport();
+                await GenerateReport();
+            }
+            catch (Exception ex)
+            {
+                SplashScreenManager.CloseForm(false);
+                XtraMessageBox.Show($"Error al generar el reporte: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

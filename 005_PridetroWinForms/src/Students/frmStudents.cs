@@ -220,15 +220,21 @@ namespace Pridetro.WinForms.Students
             // A filter or sort change starts again from page 1, so the rows kept from the previous
             // configuration are dropped first. Without this, MoreRows would compute a page past
             // the new result set.
-            _loadedItems.Clear();
+            lock (_loadedItems) _loadedItems.Clear();
             e.RowsTask = Task.Run(async () =>
             {
                 var (rows, totalRows) = await LoadStudents(e.ConfigurationInfo, 1, DefaultBatchSize, e.CancellationToken);
-                _loadedItems.AddRange(rows);
-                // The result is a copy of _loadedItems, which at this point holds only the first
-                // page. "More rows" stays true while the server's total is larger than what has
-                // been loaded.
-                return new VirtualServerModeRowsTaskResult(_loadedItems.ToList(), totalRows > _loadedItems.Count, null);
+                // A cancelled task of an earlier filter or sort adds nothing, and the lock keeps
+                // the list from being cleared while rows are added.
+                lock (_loadedItems)
+                {
+                    e.CancellationToken.ThrowIfCancellationRequested();
+                    _loadedItems.AddRange(rows);
+                    // The result is a copy of _loadedItems, which at this point holds only the first
+                    // page. "More rows" stays true while the server's total is larger than what has
+                    // been loaded.
+                    return new VirtualServerModeRowsTaskResult(_loadedItems.ToList(), totalRows > _loadedItems.Count, null);
+                }
             }, e.CancellationToken);
         }
 
@@ -243,11 +249,16 @@ namespace Pridetro.WinForms.Students
             e.RowsTask = Task.Run(async () =>
             {
                 var (rows, totalRows) = await LoadStudents(e.ConfigurationInfo, page, DefaultBatchSize, e.CancellationToken);
-                _loadedItems.AddRange(rows);
-                // Only the new page is returned here, because the grid appends it to the rows it
-                // already has. _loadedItems keeps the running total that the next page number is
-                // computed from.
-                return new VirtualServerModeRowsTaskResult(rows.ToArray(), _loadedItems.Count < totalRows, null);
+                // As above: rows of a cancelled configuration are not added.
+                lock (_loadedItems)
+                {
+                    e.CancellationToken.ThrowIfCancellationRequested();
+                    _loadedItems.AddRange(rows);
+                    // Only the new page is returned here, because the grid appends it to the rows it
+                    // already has. _loadedItems keeps the running total that the next page number is
+                    // computed from.
+                    return new VirtualServerModeRowsTaskResult(rows.ToArray(), _loadedItems.Count < totalRows, null);
+                }
             }, e.CancellationToken);
         }
 

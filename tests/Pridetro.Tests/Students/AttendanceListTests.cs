@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using Pridetro.Domain.Interfaces.UseCases.Students;
 using Pridetro.Tests.Support;
 using Pridetro.WinForms.Students;
 using Xunit;
@@ -13,7 +14,8 @@ public class AttendanceListTests
 {
     /// <summary>
     /// Job 10: Reportes › "Lista de asistencia" asks for term, level, grade and group and previews
-    /// RptStudentAttendance with the students enrolled there; a group with nobody gives a notice.
+    /// RptStudentAttendance with the students enrolled there, even one whose own grade has changed
+    /// since; a group with nobody gives a notice. The wait form stays up while the list loads.
     /// </summary>
     [Fact]
     public void Previews_the_attendance_list_of_a_group()
@@ -21,6 +23,7 @@ public class AttendanceListTests
         var group = TestHost.Unique("").Substring(0, 5).ToUpperInvariant();
         var student = CreateAsync(NewStudent(TestHost.Unique("Asistencia"), group: group)).GetAwaiter().GetResult();
         EnrollAsync(student).GetAwaiter().GetResult();
+        TestHost.Get<IUpdateStudentUseCase>().ExecuteAsync(student.Id, NewStudent(student.LastName, grade: 4, group: group)).GetAwaiter().GetResult();
 
         Ui.Run(async () =>
         {
@@ -43,6 +46,7 @@ public class AttendanceListTests
 
             Set(filters, "teGroup", group);
             Find<SimpleButton>(filters, "btnOk").PerformClick();
+            Assert.Contains(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f.Visible && f.Controls.OfType<ProgressBar>().Any());
             await Ui.Until(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().Any(f => f.Text == "Vista previa" && f.Visible));
             var preview = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == "Vista previa");
             var pages = (ScrollableControl)preview.Controls[0];
