@@ -1,7 +1,7 @@
+using Microsoft.EntityFrameworkCore;
 using Pridetro.Domain.Entities;
 using Pridetro.Domain.Enums;
 using Pridetro.Domain.Filters;
-using Microsoft.EntityFrameworkCore;
 using Pridetro.Domain.Interfaces.UseCases.Enrollments;
 using Pridetro.Domain.Interfaces.UseCases.FeePrices;
 using Pridetro.Domain.Interfaces.UseCases.PaymentMethods;
