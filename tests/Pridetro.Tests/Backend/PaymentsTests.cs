@@ -24,10 +24,11 @@ public class PaymentsTests
     /// The file outlives the test database, so a line is told apart by its reference (random
     /// digits, see PayAsync) as well as its folio.
     /// </summary>
-    private static string[] FileLinesFor(InvoicePayment payment, DateTime? day = null) =>
-        File.Exists(FileOf(day ?? DateTime.Now))
-            ? File.ReadAllLines(FileOf(day ?? DateTime.Now)).Where(l => l.EndsWith($"|{payment.Reference} FOLIO {payment.Id}|")).ToArray()
-            : [];
+    private static string[] FileLinesFor(InvoicePayment payment, DateTime? day = null)
+    {
+        var file = FileOf(day ?? DateTime.Now);
+        return File.Exists(file) ? File.ReadAllLines(file).Where(l => l.EndsWith($"|{payment.Reference} FOLIO {payment.Id}|")).ToArray() : [];
+    }
 
     private static async Task<PaymentMethod> MethodAsync(string code) =>
         (await TestHost.Get<IFindAllPaymentMethodsUseCase>().ExecuteAsync()).Single(m => m.Code == code);
