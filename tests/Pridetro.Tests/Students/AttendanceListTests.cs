@@ -1,7 +1,9 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using Microsoft.EntityFrameworkCore;
 using Pridetro.Domain.Interfaces.UseCases.Students;
+using Pridetro.Infrastructure;
 using Pridetro.Tests.Support;
 using Pridetro.WinForms.Students;
 using Xunit;
@@ -45,8 +47,15 @@ public class AttendanceListTests
             await Ui.Until(() => Ui.Messages.Any(m => m.Caption == "Atención"));
 
             Set(filters, "teGroup", group);
-            Find<SimpleButton>(filters, "btnOk").PerformClick();
-            Assert.Contains(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f.Visible && f.Controls.OfType<ProgressBar>().Any());
+            // The enrollments stay locked from a second connection until the wait form has been
+            // seen, so the list cannot load (and close it) first, however soon the database answers.
+            using (var context = TestHost.Get<IDbContextFactory<AppDbContext>>().CreateDbContext())
+            using (await context.Database.BeginTransactionAsync())
+            {
+                await context.Database.ExecuteSqlRawAsync("LOCK TABLE enrollments IN ACCESS EXCLUSIVE MODE");
+                Find<SimpleButton>(filters, "btnOk").PerformClick();
+                Assert.Contains(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f.Visible && f.Controls.OfType<ProgressBar>().Any());
+            }
             await Ui.Until(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().Any(f => f.Text == "Vista previa" && f.Visible));
             var preview = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == "Vista previa");
             var pages = (ScrollableControl)preview.Controls[0];
