@@ -27,9 +27,9 @@ public static class TimeZoneHelper
     public static DateTime GetCurrentMexicoCityTimeAsUtc()
     {
         // The result is Mexico City wall-clock time, not real UTC.
-        var mexicoNowUtc = TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, DbTimeZone);
+        var mexicoNow = TimeZoneInfo.ConvertTimeFromUtc(DateTime.UtcNow, DbTimeZone);
         // Relabels local time as Utc so it can be stored in UTC-typed columns; the stored value is
         // shifted by the zone offset.
-        return DateTime.SpecifyKind(mexicoNowUtc, DateTimeKind.Utc);
+        return DateTime.SpecifyKind(mexicoNow, DateTimeKind.Utc);
     }
 }

@@ -16,12 +16,12 @@ namespace Pridetro.WinForms.Payments
     {
         private readonly IFindAllSchoolTermsListUseCase _findAllSchoolTermsListUseCase;
         private readonly IFindAllEducationLevelsUseCase _findAllEducationLevelsUseCase;
-        private readonly IGetMonthlyPaymentsReporUseCase _getMonthlyPaymentsReporUseCase;
+        private readonly IGetMonthlyPaymentsReportUseCase _getMonthlyPaymentsReporUseCase;
 
         public frmMonthlyPayments(
             IFindAllSchoolTermsListUseCase findAllSchoolTermsListUseCase,
             IFindAllEducationLevelsUseCase findAllEducationLevelsUseCase,
-            IGetMonthlyPaymentsReporUseCase getMonthlyPaymentsReporUseCase)
+            IGetMonthlyPaymentsReportUseCase getMonthlyPaymentsReporUseCase)
         {
             _findAllSchoolTermsListUseCase = findAllSchoolTermsListUseCase;
             _findAllEducationLevelsUseCase = findAllEducationLevelsUseCase;

@@ -5,7 +5,7 @@ using Pridetro.Domain.Models;
 
 namespace Pridetro.Application.UseCases.Payments
 {
-    public class GetMonthlyPaymentsReporUseCase : IGetMonthlyPaymentsReporUseCase
+    public class GetMonthlyPaymentsReporUseCase : IGetMonthlyPaymentsReportUseCase
     {
         private readonly IUnitOfWork _unitOfWork;
         public GetMonthlyPaymentsReporUseCase(IUnitOfWork unitOfWork)

@@ -129,7 +129,7 @@ public class PaymentsTests
         await PayAsync(invoices.Where(i => i.FeeConcept!.Code == FeeConceptCode.EnrollmentFee), new DateOnly(2031, 8, 3));
         await PayAsync(invoices.Where(i => i.FeeConcept!.Code == FeeConceptCode.Tuition && i.DueDate.Month == 9), new DateOnly(2031, 9, 10));
 
-        var report = (await TestHost.Get<IGetMonthlyPaymentsReporUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter
+        var report = (await TestHost.Get<IGetMonthlyPaymentsReportUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter
         {
             SchoolTermId = Given.CurrentTerm, EducationLevelId = 2, Grade = 3, Group = group
         })).ToList();
@@ -146,7 +146,7 @@ public class PaymentsTests
         await TestHost.Get<ICancelEnrollmentUseCase>().ExecuteAsync(payer.Id);
         await TestHost.Get<ICreateEnrollmentUseCase>().ExecuteAsync(new Enrollment(payer.Id, Given.CurrentTerm, 2, 3, group, DateOnly.FromDateTime(DateTime.Today)));
         await PayAsync((await Given.PendingInvoicesAsync(payer.Id)).Where(i => i.FeeConcept!.Code == FeeConceptCode.EnrollmentFee), new DateOnly(2031, 8, 20));
-        report = (await TestHost.Get<IGetMonthlyPaymentsReporUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter
+        report = (await TestHost.Get<IGetMonthlyPaymentsReportUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter
         {
             SchoolTermId = Given.CurrentTerm, EducationLevelId = 2, Grade = 3, Group = group
         })).ToList();
@@ -161,7 +161,7 @@ public class PaymentsTests
         await TestHost.Get<ICreateFeePriceUseCase>().ExecuteAsync(new FeePrice(term.Id, 2, 2, 2000m));
         var student = await Given.EnrolledStudentAsync(termId: term.Id);
 
-        var report = await TestHost.Get<IGetMonthlyPaymentsReporUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter { SchoolTermId = term.Id });
+        var report = await TestHost.Get<IGetMonthlyPaymentsReportUseCase>().ExecuteAsync(new MonthlyPaymentsReportFilter { SchoolTermId = term.Id });
 
         Assert.Equal([9, 10, 11, 12, 1, 2, 3, 4, 5, 6],
             report.Where(r => r.StudentFullName.StartsWith(student.LastName)).OrderBy(r => r.MonthOrder).Select(r => r.MonthNum));

@@ -3,7 +3,7 @@ using Pridetro.Domain.Models;
 
 namespace Pridetro.Domain.Interfaces.UseCases.Payments;
 
-public interface IGetMonthlyPaymentsReporUseCase
+public interface IGetMonthlyPaymentsReportUseCase
 {
     /// <summary>
     /// Returns the monthly report rows selected by the filter.
