@@ -106,7 +106,7 @@ namespace Pridetro.Application
             services.AddTransient<IFindAllPaymentsByDateRangeUseCase, FindAllPaymentsByDateRangeUseCase>();
             services.AddTransient<IFindPaymentByIdUseCase, FindPaymentByIdUseCase>();
             services.AddTransient<IFindInvoicePaymentsByIdsUseCase, FindInvoicePaymentsByIdsUseCase>();
-            services.AddTransient<IGetMonthlyPaymentsReportUseCase, GetMonthlyPaymentsReporUseCase>();
+            services.AddTransient<IGetMonthlyPaymentsReportUseCase, GetMonthlyPaymentsReportUseCase>();
             services.AddTransient<IManagePaymentFileUseCase, ManagePaymentFileUseCase>();
 
             // Register Invoices Use Cases

@@ -18,7 +18,7 @@ public class CreateEnrollmentUseCase : ICreateEnrollmentUseCase
     /// This default applies when the setting is missing. Its value must match a fee concept code
     /// that has a price for the term and level.
     /// </summary>
-    private const string DEFAULT_ENROLLMENT_FEE_CONCEPT_CODE = "enrollment";
+    private const string DEFAULT_ENROLLMENT_FEE_CONCEPT_CODE = FeeConceptCode.EnrollmentFee;
 
     private const string ENROLLMENT_DUE_DAYS_KEY = "EnrollmentDueDays";
     /// <summary>
@@ -27,7 +27,7 @@ public class CreateEnrollmentUseCase : ICreateEnrollmentUseCase
     private const string DEFAULT_ENROLLMENT_DUE_DAYS = "7";
 
     private const string TUITION_FEE_CONCEPT_CODE_KEY = "TuitionFeeConceptCode";
-    private const string DEFAULT_TUITION_FEE_CONCEPT_CODE = "tuition";
+    private const string DEFAULT_TUITION_FEE_CONCEPT_CODE = FeeConceptCode.Tuition;
 
     private const string TUITION_DUE_DATE_DAY_KEY = "TuitionDueDateDay";
     /// <summary>

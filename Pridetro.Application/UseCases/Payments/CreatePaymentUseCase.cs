@@ -58,7 +58,7 @@ public class CreatePaymentUseCase : ICreatePaymentUseCase
         var plan = invoice.EducationLevel.Name;
         // Enrollment fees show the concept description, while other fees show the Spanish month
         // name for PeriodNumber in upper case. PeriodNumber must be 1 to 13 for GetMonthName.
-        var tipo = invoice.FeeConcept?.Code == FeeConceptCode.EnrollmentFee.ToString()
+        var tipo = invoice.FeeConcept?.Code == FeeConceptCode.EnrollmentFee
                     ? invoice.FeeConcept.Description
                     : new CultureInfo("es-MX").DateTimeFormat.GetMonthName(invoice.PeriodNumber).ToUpper();
         var concepto = invoice.FeeConcept.Description;
@@ -118,8 +118,7 @@ public class CreatePaymentUseCase : ICreatePaymentUseCase
             invoice.ApplyDiscount(discountPercentage, invoice.SubtotalAmount);
             invoice.SetStatus(InvoiceStatus.Paid);
 
-            var amount = invoice.TotalAmount;
-            var invoicePayment = new InvoicePayment(invoice.Id, paymentDate, amount, paymentMethodId, reference);
+            var invoicePayment = new InvoicePayment(invoice.Id, paymentDate, invoice.TotalAmount, paymentMethodId, reference);
 
             var createdPayment = await _unitOfWork.InvoicePayments.AddAsync(invoicePayment, cancellationToken);
             createdPayments.Add(createdPayment);

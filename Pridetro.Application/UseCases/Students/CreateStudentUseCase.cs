@@ -22,16 +22,15 @@ namespace Pridetro.Application.UseCases.Students
         /// </summary>
         public async Task ExecuteAsync(Student student, CancellationToken cancellationToken = default)
         {
-            var now = DateTime.Now;
-            var todayPrefix = now.ToString("yyMMdd");
-            var lastEnrollment = await _unitOfWork.Students.GetLastEnrollmentNumberForTodayAsync(cancellationToken);
+            var todayPrefix = DateTime.Now.ToString("yyMMdd");
+            var lastEnrollmentNumber = await _unitOfWork.Students.GetLastEnrollmentNumberForTodayAsync(cancellationToken);
             int nextNumber = 1;
             // A previous number from another day, or with an unparsable suffix, restarts the
             // counter at 1. Past 9999, D4 gives five digits, and parsing chars 6–9 then returns
             // the wrong count.
-            if (lastEnrollment != null && lastEnrollment.StartsWith(todayPrefix))
+            if (lastEnrollmentNumber != null && lastEnrollmentNumber.StartsWith(todayPrefix))
             {
-                if (int.TryParse(lastEnrollment.AsSpan(6, 4), out int lastNum))
+                if (int.TryParse(lastEnrollmentNumber.AsSpan(6, 4), out int lastNum))
                 {
                     nextNumber = lastNum + 1;
                 }
@@ -44,7 +43,7 @@ namespace Pridetro.Application.UseCases.Students
             await _unitOfWork.SaveChangesAsync(cancellationToken);
 
             // Create the inverted relation if it exists (student.Id is now generated)
-            var firstRelation = System.Linq.Enumerable.FirstOrDefault(student.StudentRelations);
+            var firstRelation = student.StudentRelations.FirstOrDefault();
             // Only the first relation is mirrored; any further ones get no reverse entry. The two
             // saves are separate, so a failure here leaves the student saved without the reverse
             // link.

@@ -91,7 +91,7 @@ namespace Pridetro.Application.UseCases.Users
         }
 
         /// <summary>
-        /// Must produce the same output as ResetPasswordUseCase.ProcessToken (UTF-8, SHA-256,
+        /// Must produce the same output as ResetPasswordUseCase.HashToken (UTF-8, SHA-256,
         /// Base64), or stored codes never match.
         /// </summary>
         private static string HashToken(string token)

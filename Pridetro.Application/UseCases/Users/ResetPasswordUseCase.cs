@@ -29,7 +29,7 @@ namespace Pridetro.Application.UseCases.Users
 
             // The lookup is by hash, so the code must arrive exactly as generated; case or
             // whitespace differences give a different hash and read as invalid.
-            var tokenHash = ProcessToken(token);
+            var tokenHash = HashToken(token);
             var passwordResetToken = await _unitOfWork.PasswordResetTokens.FindByTokenAsync(tokenHash, cancellationToken);
 
             if (passwordResetToken == null)
@@ -58,7 +58,7 @@ namespace Pridetro.Application.UseCases.Users
             await _unitOfWork.SaveChangesAsync(cancellationToken);
         }
 
-        private static string ProcessToken(string token)
+        private static string HashToken(string token)
         {
             using var sha256 = System.Security.Cryptography.SHA256.Create();
             var bytes = sha256.ComputeHash(System.Text.Encoding.UTF8.GetBytes(token));

@@ -5,10 +5,10 @@ using Pridetro.Domain.Models;
 
 namespace Pridetro.Application.UseCases.Payments
 {
-    public class GetMonthlyPaymentsReporUseCase : IGetMonthlyPaymentsReportUseCase
+    public class GetMonthlyPaymentsReportUseCase : IGetMonthlyPaymentsReportUseCase
     {
         private readonly IUnitOfWork _unitOfWork;
-        public GetMonthlyPaymentsReporUseCase(IUnitOfWork unitOfWork)
+        public GetMonthlyPaymentsReportUseCase(IUnitOfWork unitOfWork)
         {
             _unitOfWork = unitOfWork;
         }
