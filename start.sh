@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 bash .ci/services.sh
 dotnet build Pridetro.sln -nologo -v:q -clp:ErrorsOnly
 if ! su postgres -c "psql -Atc \"SELECT 1 FROM pg_database WHERE datname = 'pridetro'\"" | grep -q 1; then
-  bash 003_PridetroInfrastructure/Database/create-database.sh pridetro
+  bash Pridetro.Infrastructure/Database/create-database.sh pridetro
 fi
 cd 005_PridetroWinForms/bin/Debug
 if [ -n "${DISPLAY:-}" ]; then exec mono Pridetro.WinForms.exe "$@"; fi

@@ -7,7 +7,7 @@ bash .ci/services.sh || exit 1
 dotnet build Pridetro.sln -nologo -v:q -clp:ErrorsOnly || exit 1
 # A database of this run's own, so runs side by side do not share one.
 db=pridetro_test_$$
-bash 003_PridetroInfrastructure/Database/create-database.sh "$db" || exit 1
+bash Pridetro.Infrastructure/Database/create-database.sh "$db" || exit 1
 trap 'su postgres -c "dropdb --if-exists $db"' EXIT
 export ConnectionStrings__PostgresConnection="Host=localhost;Port=5432;Database=$db;Username=postgres;Password=postgres"
 export PRIDETRO_MAILDIR=${PRIDETRO_SMTP_DIR:-/tmp/pridetro-smtp}/Maildir

@@ -1,8 +1,5 @@
-// Stand-in for EF Core 5's ToTable(name, t => t.HasComment(..)) and ToQueryString() on EF Core 3.1.
-using System.Reflection;
+// Stand-in for EF Core 5's ToTable(name, t => t.HasComment(..)) on EF Core 3.1.
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
-using Microsoft.EntityFrameworkCore.Query;
-using Microsoft.EntityFrameworkCore.Query.SqlExpressions;
 
 namespace Microsoft.EntityFrameworkCore;
 
@@ -24,19 +21,4 @@ internal static class RelationalMembers
         buildAction(new TableBuilder<TEntity>(builder));
         return builder;
     }
-
-    /// <summary>
-    /// Compiles the query without running it and returns the SQL text EF Core 3.1 generates for it.
-    /// </summary>
-    public static string ToQueryString<TEntity>(this IQueryable<TEntity> query)
-    {
-        using var enumerator = query.Provider.Execute<IEnumerable<TEntity>>(query.Expression).GetEnumerator();
-        var commandCache = Field(enumerator, "_relationalCommandCache");
-        var selectExpression = (SelectExpression)Field(commandCache, "_selectExpression");
-        var generatorFactory = (IQuerySqlGeneratorFactory)Field(commandCache, "_querySqlGeneratorFactory");
-        return generatorFactory.Create().GetCommand(selectExpression).CommandText;
-    }
-
-    private static object Field(object target, string name) =>
-        target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(target);
 }

@@ -29,17 +29,17 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
         /// </summary>
         public async Task<IEnumerable<PostalCode>> FindAllAsync(string postalCode = null, CancellationToken cancellationToken = default)
         {
-            IQueryable<PostalCode> r = _context.PostalCodes.AsNoTracking();
+            IQueryable<PostalCode> query = _context.PostalCodes.AsNoTracking();
 
             // A null, empty or whitespace-only code means no filter, so every postal code is
             // returned.
             if (!string.IsNullOrWhiteSpace(postalCode))
             {
                 // Exact match on the code with no trimming or case folding.
-                r = r.Where(p => p.Code == postalCode);
+                query = query.Where(p => p.Code == postalCode);
             }
 
-            return await r.ToListAsync(cancellationToken);
+            return await query.ToListAsync(cancellationToken);
         }
 
         /// <summary>

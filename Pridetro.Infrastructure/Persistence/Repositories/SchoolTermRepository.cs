@@ -21,7 +21,7 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
         /// </summary>
         public async Task<(IEnumerable<SchoolTerm> SchoolTerms, int TotalCount)> FindAllAsync(int page, int pageSize, SchoolTermFilter? filter = null, CancellationToken cancellationToken = default)
         {
-            var query = _context.SchoolTerms.AsNoTracking().AsQueryable();
+            var query = _context.SchoolTerms.AsNoTracking();
 
             if (filter is not null)
             {
@@ -67,13 +67,13 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
             // Counted before paging so TotalCount reflects every filtered row, not only the
             // returned page.
             int totalCount = await query.CountAsync(cancellationToken);
-            var r = await query
+            var schoolTerms = await query
                 .OrderByDescending(t => t.CreatedAt)
                 .Skip((page - 1) * pageSize)
                 .Take(pageSize)
                 .ToListAsync(cancellationToken);
 
-            return (r, totalCount);
+            return (schoolTerms, totalCount);
         }
 
         /// <summary>
@@ -118,12 +118,10 @@ namespace Pridetro.Infrastructure.Persistence.Repositories
         /// </summary>
         public async Task<IEnumerable<SchoolTerm>> FindAllListAsync(CancellationToken cancellationToken = default)
         {
-            var r = await _context.SchoolTerms
+            return await _context.SchoolTerms
                 .AsNoTracking()
                 .OrderBy(t => t.Name)
                 .ToListAsync(cancellationToken);
-
-            return r;
         }
 
         /// <summary>

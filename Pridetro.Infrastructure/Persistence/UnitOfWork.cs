@@ -30,7 +30,7 @@ public class UnitOfWork: IUnitOfWork, IDisposable
     private IBillingDetailRepository? _billingDetailRepository;
     private IFeeConceptRepository? _feeConceptRepository;
     private IFeePriceRepository? _feePriceRepository;
-    private IEnrollmentRepository? _EnrollmentRepository;
+    private IEnrollmentRepository? _enrollmentRepository;
     private IInvoiceRepository? _invoiceRepository;
     private ISettingRepository? _settingRepository;
     private IPaymentMethodRepository? _paymentMethodRepository;
@@ -87,7 +87,7 @@ public class UnitOfWork: IUnitOfWork, IDisposable
         _feePriceRepository ??= _repositoryFactory.CreateFeePriceRepository(_context);   
 
     public IEnrollmentRepository Enrollments =>
-        _EnrollmentRepository ??= _repositoryFactory.CreateEnrollmentRepository(_context);
+        _enrollmentRepository ??= _repositoryFactory.CreateEnrollmentRepository(_context);
 
     public IInvoiceRepository Invoices =>
         _invoiceRepository ??= _repositoryFactory.CreateInvoiceRepository(_context);

@@ -276,7 +276,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                         (filter.Grade == null || invoice.Grade == filter.Grade) &&
                         (filter.Group == null || invoice.Group == filter.Group) &&
                         invoice.Status == InvoiceStatus.Paid &&
-                        invoice.FeeConcept.Code == FeeConceptCode.EnrollmentFee.ToString())
+                        invoice.FeeConcept.Code == FeeConceptCode.EnrollmentFee)
             .Join(
                 _context.InvoicePayments,
                 invoice => invoice.Id,
@@ -299,7 +299,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                         (filter.Grade == null || invoice.Grade == filter.Grade) &&
                         (filter.Group == null || invoice.Group == filter.Group) &&
                         invoice.Status == InvoiceStatus.Paid &&
-                        invoice.FeeConcept.Code == FeeConceptCode.Tuition.ToString())
+                        invoice.FeeConcept.Code == FeeConceptCode.Tuition)
             .Join(
                 _context.InvoicePayments,
                 invoice => invoice.Id,
@@ -330,7 +330,7 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
 
         // Every active enrolled student appears once per period, paid or not; the rows are built
         // lazily and are enumerated again by each consumer of the returned sequence.
-        var result = students
+        return students
             .SelectMany(student => periods.Select(period =>
             {
                 // Only the first payment found for the student's due month is shown; later
@@ -349,7 +349,5 @@ public class InvoicePaymentRepository : IInvoicePaymentRepository
                     MonthOrder = period.Year * 100 + period.Month
                 };
             }));
-
-        return result;
     }
 }

@@ -172,9 +172,6 @@ public class StudentRepository : IStudentRepository
             }
         }
 
-        // The generated SQL text is held in a local and not passed on to anything else.
-        var sql = query.ToQueryString();
-
         // The count runs on the filtered query before ordering and paging, so TotalCount covers
         // every match and not just the returned page.
         var totalCount = await query.CountAsync(cancellationToken);
@@ -202,14 +199,12 @@ public class StudentRepository : IStudentRepository
         // and time zone.
         var todayPrefix = DateTime.Now.ToString("yyMMdd");
 
-        var lastStudent = await _context.Students
+        return await _context.Students
             .AsNoTracking()
             .Where(s => s.EnrollmentNumber.StartsWith(todayPrefix))
             .OrderByDescending(s => s.EnrollmentNumber)
             .Select(s => s.EnrollmentNumber)
             .FirstOrDefaultAsync(cancellationToken);
-
-        return lastStudent;
     }
 
     /// <summary>

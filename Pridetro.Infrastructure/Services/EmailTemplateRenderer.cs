@@ -24,9 +24,7 @@ namespace Pridetro.Infrastructure.Services;
         /// </summary>
         public string RenderPaymentMessage()
         {
-            var template = LoadTemplate("Pridetro.Infrastructure.EmailTemplates.PaymentMessageTemplate.html");
-            var bodyBuilder = new System.Text.StringBuilder(template);
-            return bodyBuilder.ToString();
+            return LoadTemplate("Pridetro.Infrastructure.EmailTemplates.PaymentMessageTemplate.html");
         }
 
         public string RenderMonthlyPaymentsReport()

@@ -170,17 +170,17 @@ public class PaymentNotifier : IPaymentNotifier
 
         try
         {
-            // 1. Generar cada reporte de recibo de forma individual.
+            // Generar cada reporte de recibo de forma individual.
             _logger.LogInformation("Generando reporte PDF concatenado.");
 
             // Payments are grouped by exact PaymentDate, so each distinct date, including its time
             // part, becomes one report in the combined PDF.
             var stream = await _pdfReportGenerator
                .GenerateFromMultipleAsync(payments.GroupBy(p => p.PaymentDate)
-                   .Select(group => _reportFactory.CreatePaymentReceiptReport(group.ToList())).Cast<object>()
+                   .Select(group => _reportFactory.CreatePaymentReceiptReport(group.ToList()))
                    .ToList());
 
-            // 4. Construir y enviar el correo con el archivo adjunto.
+            // Construir y enviar el correo con el archivo adjunto.
             var subject = $"Reporte Mensual de Pagos";
             var body = _templateRenderer.RenderMonthlyPaymentsReport();
 
