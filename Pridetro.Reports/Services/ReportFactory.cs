@@ -21,8 +21,6 @@ public class ReportFactory : IReportFactory
     /// <param name="companyProvider">Proveedor de información de compañía usado por los reportes.</param>
     public ReportFactory(ICompanyProvider companyProvider)
     {
-        // The payments sequence becomes the report's data source as given, so a deferred query is
-        // only enumerated when the report document is created.
         _companyProvider = companyProvider;
     }
 
@@ -32,5 +30,7 @@ public class ReportFactory : IReportFactory
     /// <param name="payments">Pagos a mostrar en el reporte.</param>
     /// <returns>Instancia del reporte.</returns>
     public object CreatePaymentReceiptReport(IEnumerable<InvoicePayment> payments) =>
+        // The payments sequence becomes the report's data source as given, so a deferred query is
+        // only enumerated when the report document is created.
         new RptDailyInvoicePayments(_companyProvider.CurrentCompany) { DataSource = payments };
 }
