@@ -8,6 +8,6 @@ dotnet build Pridetro.sln -nologo -v:q -clp:ErrorsOnly
 if ! su postgres -c "psql -Atc \"SELECT 1 FROM pg_database WHERE datname = 'pridetro'\"" | grep -q 1; then
   bash Pridetro.Infrastructure/Database/create-database.sh pridetro
 fi
-cd 005_PridetroWinForms/bin/Debug
+cd Pridetro.WinForms/bin/Debug
 if [ -n "${DISPLAY:-}" ]; then exec mono Pridetro.WinForms.exe "$@"; fi
 exec xvfb-run -a -s "-screen 0 1280x1024x24" mono Pridetro.WinForms.exe "$@"

@@ -18,7 +18,7 @@ namespace Pridetro.Tests.Jobs;
 public class SendRemindersJobTests
 {
     private static readonly string JobExe = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory,
-        "../../../../005_PridetroWinForms/bin/Debug/Jobs/Pridetro.Jobs.Background/Pridetro.Jobs.Background.exe"));
+        "../../../../Pridetro.WinForms/bin/Debug/Jobs/Pridetro.Jobs.Background/Pridetro.Jobs.Background.exe"));
 
     [Fact]
     public async Task Job_emails_each_pending_invoice_due_this_month_once_and_records_it()
