@@ -96,9 +96,8 @@ namespace Pridetro.WinForms.Enrollments
         {
             try
             {
-                var filter = await _findAllEducationLevelsUseCase.ExecuteAsync();
-                var list = filter.ToList() ?? new List<EducationLevel>();
-                ucEnrollment.PopulateEducationLevels(list);
+                var educationLevels = await _findAllEducationLevelsUseCase.ExecuteAsync();
+                ucEnrollment.PopulateEducationLevels(educationLevels);
             }
             catch (Exception ex)
             {
@@ -110,8 +109,8 @@ namespace Pridetro.WinForms.Enrollments
         {
             try
             {
-                var filter = await _findAllSchoolTermsListUseCase.ExecuteAsync();
-                ucEnrollment.PopulateSchoolTerms(filter);
+                var schoolTerms = await _findAllSchoolTermsListUseCase.ExecuteAsync();
+                ucEnrollment.PopulateSchoolTerms(schoolTerms);
             }
             catch (Exception ex)
             {

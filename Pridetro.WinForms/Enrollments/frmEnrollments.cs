@@ -95,8 +95,7 @@ public partial class frmEnrollments : XtraUserControl
         // With no grid filter, an empty EnrollmentFilter is used, so the query is not filtered.
         var filterContext = configurationInfo?.Filter == null ? new EnrollmentFilter() : CriteriaParser.Parse<EnrollmentFilter>(configurationInfo.Filter);
 
-        var (items, totalCount) = await _findAllEnrollmentsUseCase.ExecuteAsync(page, pageSize, filterContext, cancellationToken);
-        return (items, totalCount);
+        return await _findAllEnrollmentsUseCase.ExecuteAsync(page, pageSize, filterContext, cancellationToken);
     }
 
     private void frmEnrollments_Load(object sender, EventArgs e)

@@ -208,7 +208,7 @@ public partial class frmFeePrices : XtraUserControl
         }
     }
 
-    private void RefreshStudents()
+    private void RefreshFeePrices()
     {
         vsmsFeePrices.Refresh();
     }
@@ -233,7 +233,7 @@ public partial class frmFeePrices : XtraUserControl
 
         ucActionToolbar.RefreshClicked += (s, e) =>
         {
-            RefreshStudents();
+            RefreshFeePrices();
         };
 
         ucActionToolbar.ClearFiltersClicked += (s, e) =>

@@ -16,16 +16,16 @@ namespace Pridetro.WinForms.Payments
     {
         private readonly IFindAllSchoolTermsListUseCase _findAllSchoolTermsListUseCase;
         private readonly IFindAllEducationLevelsUseCase _findAllEducationLevelsUseCase;
-        private readonly IGetMonthlyPaymentsReportUseCase _getMonthlyPaymentsReporUseCase;
+        private readonly IGetMonthlyPaymentsReportUseCase _getMonthlyPaymentsReportUseCase;
 
         public frmMonthlyPayments(
             IFindAllSchoolTermsListUseCase findAllSchoolTermsListUseCase,
             IFindAllEducationLevelsUseCase findAllEducationLevelsUseCase,
-            IGetMonthlyPaymentsReportUseCase getMonthlyPaymentsReporUseCase)
+            IGetMonthlyPaymentsReportUseCase getMonthlyPaymentsReportUseCase)
         {
             _findAllSchoolTermsListUseCase = findAllSchoolTermsListUseCase;
             _findAllEducationLevelsUseCase = findAllEducationLevelsUseCase;
-            _getMonthlyPaymentsReporUseCase = getMonthlyPaymentsReporUseCase;
+            _getMonthlyPaymentsReportUseCase = getMonthlyPaymentsReportUseCase;
             InitializeComponent();
         }
 
@@ -88,7 +88,7 @@ namespace Pridetro.WinForms.Payments
             };
 
             // MonthOrder runs from the term's first month, so each student's months read in term order.
-            var rows = (await _getMonthlyPaymentsReporUseCase.ExecuteAsync(filter))
+            var rows = (await _getMonthlyPaymentsReportUseCase.ExecuteAsync(filter))
                 .OrderBy(r => r.StudentFullName)
                 .ThenBy(r => r.MonthOrder)
                 .ToList();

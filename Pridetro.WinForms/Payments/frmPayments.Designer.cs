@@ -25,7 +25,7 @@ namespace Pridetro.WinForms.Payments
             colId = new DevExpress.XtraGrid.Columns.GridColumn();
             colInvoice = new DevExpress.XtraGrid.Columns.GridColumn();
             colInvoiceStudentFullName = new DevExpress.XtraGrid.Columns.GridColumn();
-            colPaymentMethodisplayName = new DevExpress.XtraGrid.Columns.GridColumn();
+            colPaymentMethodDisplayName = new DevExpress.XtraGrid.Columns.GridColumn();
             colPaymentDate = new DevExpress.XtraGrid.Columns.GridColumn();
             colAmountPaid = new DevExpress.XtraGrid.Columns.GridColumn();
             colReference = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -125,7 +125,7 @@ namespace Pridetro.WinForms.Payments
             // gvInvoicePayments
             // 
             gvInvoicePayments.AutoFillColumn = colInvoiceDescription;
-            gvInvoicePayments.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colId, colInvoice, colInvoiceStudentFullName, colInvoiceDescription, colPaymentMethodisplayName, colPaymentDate, colAmountPaid, colReference, colInvoiceStatusDescription, colCreatedAt });
+            gvInvoicePayments.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { colId, colInvoice, colInvoiceStudentFullName, colInvoiceDescription, colPaymentMethodDisplayName, colPaymentDate, colAmountPaid, colReference, colInvoiceStatusDescription, colCreatedAt });
             gvInvoicePayments.DetailHeight = 437;
             gvInvoicePayments.GridControl = gcInvoicePayments;
             gvInvoicePayments.Name = "gvInvoicePayments";
@@ -192,15 +192,15 @@ namespace Pridetro.WinForms.Payments
             colInvoiceStudentFullName.VisibleIndex = 2;
             colInvoiceStudentFullName.Width = 162;
             // 
-            // colPaymentMethodisplayName
+            // colPaymentMethodDisplayName
             // 
-            colPaymentMethodisplayName.Caption = "Forma de pago";
-            colPaymentMethodisplayName.FieldName = "PaymentMethod.DisplayName";
-            colPaymentMethodisplayName.MinWidth = 125;
-            colPaymentMethodisplayName.Name = "colPaymentMethodisplayName";
-            colPaymentMethodisplayName.Visible = true;
-            colPaymentMethodisplayName.VisibleIndex = 4;
-            colPaymentMethodisplayName.Width = 125;
+            colPaymentMethodDisplayName.Caption = "Forma de pago";
+            colPaymentMethodDisplayName.FieldName = "PaymentMethod.DisplayName";
+            colPaymentMethodDisplayName.MinWidth = 125;
+            colPaymentMethodDisplayName.Name = "colPaymentMethodDisplayName";
+            colPaymentMethodDisplayName.Visible = true;
+            colPaymentMethodDisplayName.VisibleIndex = 4;
+            colPaymentMethodDisplayName.Width = 125;
             // 
             // colPaymentDate
             // 
@@ -507,7 +507,7 @@ namespace Pridetro.WinForms.Payments
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
         private DevExpress.Data.VirtualServerModeSource vsmsInvoicePayments;
         private DevExpress.XtraGrid.Columns.GridColumn colPaymentDate;
-        private DevExpress.XtraGrid.Columns.GridColumn colPaymentMethodisplayName;
+        private DevExpress.XtraGrid.Columns.GridColumn colPaymentMethodDisplayName;
         private DevExpress.XtraGrid.Columns.GridColumn colReference;
         private DevExpress.XtraGrid.Columns.GridColumn colInvoiceDescription;
         private DevExpress.XtraGrid.Columns.GridColumn colAmountPaid;

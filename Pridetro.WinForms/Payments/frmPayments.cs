@@ -223,9 +223,9 @@ namespace Pridetro.WinForms.Payments
             try
             {
                 using var scope = _serviceProvider.CreateScope();
-                var deleteCommand = scope.ServiceProvider.GetRequiredService<ICancelPaymentUseCase>();
+                var cancelPaymentUseCase = scope.ServiceProvider.GetRequiredService<ICancelPaymentUseCase>();
 
-                await deleteCommand.ExecuteAsync(selectedItem.Id);
+                await cancelPaymentUseCase.ExecuteAsync(selectedItem.Id);
                 XtraMessageBox.Show("El pago ha sido cancelado exitosamente.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 RefreshData();
@@ -355,14 +355,14 @@ namespace Pridetro.WinForms.Payments
                     // The address is pre-filled with the student's e-mail. A missing invoice or
                     // student leaves the box empty.
                     teFlyoutEmail.Text = item?.Invoice?.Student?.Email;
-                    var parent = ucActionToolbar.SendEmailButton;
+                    var sendEmailButton = ucActionToolbar.SendEmailButton;
 
-                    if (parent != null)
+                    if (sendEmailButton != null)
                     {
                         // The flyout is placed at the bottom-left corner of the e-mail button, in
                         // screen coordinates, so it appears right under it.
-                        var loc = parent.PointToScreen(Point.Empty);
-                        loc.Offset(0, parent.Height);
+                        var loc = sendEmailButton.PointToScreen(Point.Empty);
+                        loc.Offset(0, sendEmailButton.Height);
                         flyoutPanelSendMail.ShowBeakForm(loc);
                     }
                 }
@@ -467,8 +467,8 @@ namespace Pridetro.WinForms.Payments
                 {
                     try
                     {
-                        var logDir2 = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Pridetro", "logs");
-                        System.IO.File.AppendAllText(Path.Combine(logDir2, "Pridetro.Jobs.Background.launch.log"), $"{DateTime.UtcNow:o} - Process started PID={proc.Id}{System.Environment.NewLine}");
+                        var logDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Pridetro", "logs");
+                        System.IO.File.AppendAllText(Path.Combine(logDir, "Pridetro.Jobs.Background.launch.log"), $"{DateTime.UtcNow:o} - Process started PID={proc.Id}{System.Environment.NewLine}");
                     }
                     catch
                     {

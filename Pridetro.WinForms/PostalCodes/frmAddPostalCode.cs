@@ -90,8 +90,7 @@ namespace Pridetro.WinForms.PostalCodes
                     ucPostalCode.Country
                 );
 
-                var created = await _createPostalCodeUseCase.ExecuteAsync(pc, CancellationToken.None);
-                NewPostalCode = created;
+                NewPostalCode = await _createPostalCodeUseCase.ExecuteAsync(pc, CancellationToken.None);
 
                 DevExpress.XtraEditors.XtraMessageBox.Show("Código postal guardado con éxito.", "Éxito",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);

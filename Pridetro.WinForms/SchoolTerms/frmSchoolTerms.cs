@@ -18,7 +18,7 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
     private const int DefaultBatchSize = 20;
     private readonly IServiceProvider _serviceProvider;
     private readonly IFindAllSchoolTermsUseCase _findAllSchoolTermsUseCase;
-    private frmAddSchoolTerm? _frmAddSchoolTerms;
+    private frmAddSchoolTerm? _frmAddSchoolTerm;
     private frmEditSchoolTerm? _frmEditSchoolTerm;
 
     public frmSchoolTerms(
@@ -84,28 +84,28 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
     {
         // Only one add window at a time; a second click brings the open one forward and restores
         // it from minimized.
-        if (_frmAddSchoolTerms == null || _frmAddSchoolTerms.IsDisposed)
+        if (_frmAddSchoolTerm == null || _frmAddSchoolTerm.IsDisposed)
         {
             // The scope lives as long as the form and is disposed in FormClosed, because the form
             // is resolved from it and would lose its scoped services if it were disposed here.
             var scope = _serviceProvider.CreateScope();
-            _frmAddSchoolTerms = scope.ServiceProvider.GetRequiredService<frmAddSchoolTerm>();
-            _frmAddSchoolTerms.OnDataChanged += btnRefresh_Click;
+            _frmAddSchoolTerm = scope.ServiceProvider.GetRequiredService<frmAddSchoolTerm>();
+            _frmAddSchoolTerm.OnDataChanged += SchoolTermForm_DataChanged;
 
             // Clearing the field lets the next New click build a fresh form instead of activating
             // a closed one.
-            _frmAddSchoolTerms.FormClosed += (s, args) =>
+            _frmAddSchoolTerm.FormClosed += (s, args) =>
             {
-                _frmAddSchoolTerms = null;
+                _frmAddSchoolTerm = null;
                 scope.Dispose();
             };
 
-            _frmAddSchoolTerms.Show();
+            _frmAddSchoolTerm.Show();
         }
         else
         {
-            _frmAddSchoolTerms.Activate();
-            _frmAddSchoolTerms.WindowState = FormWindowState.Normal;
+            _frmAddSchoolTerm.Activate();
+            _frmAddSchoolTerm.WindowState = FormWindowState.Normal;
         }
     }
 
@@ -118,7 +118,7 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
             var scope = _serviceProvider.CreateScope();
             _frmEditSchoolTerm = scope.ServiceProvider.GetRequiredService<frmEditSchoolTerm>();
             _frmEditSchoolTerm.schoolTerm = schoolTerm;
-            _frmEditSchoolTerm.OnDataChanged += btnRefresh_Click;
+            _frmEditSchoolTerm.OnDataChanged += SchoolTermForm_DataChanged;
             _frmEditSchoolTerm.FormClosed += (s, args) =>
             {
                 _frmEditSchoolTerm = null;
@@ -197,8 +197,7 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
                 // The grid gets a copy of the list, so later AddRange calls in MoreRows do not change
                 // the rows it already holds. More rows are reported while the server total is larger
                 // than what has been loaded.
-                VirtualServerModeRowsTaskResult result = new(_loadedItems.ToList(), total > _loadedItems.Count);
-                return result;
+                return new VirtualServerModeRowsTaskResult(_loadedItems.ToList(), total > _loadedItems.Count);
             }
         }, e.CancellationToken);
     }
@@ -224,13 +223,12 @@ public partial class frmSchoolTerms : DevExpress.XtraEditors.XtraUserControl
 
                 // Only the new batch goes back to the grid, and the accumulated count decides whether
                 // to ask again.
-                VirtualServerModeRowsTaskResult result = new(schoolTerms.ToArray(), _loadedItems.Count < total);
-                return result;
+                return new VirtualServerModeRowsTaskResult(schoolTerms.ToArray(), _loadedItems.Count < total);
             }
         }, e.CancellationToken);
     }
 
-    private void btnRefresh_Click(object sender, EventArgs e)
+    private void SchoolTermForm_DataChanged(object sender, EventArgs e)
     {
         RefreshSchoolTerms();
     }

@@ -169,11 +169,11 @@ public partial class frmAddStudent : XtraForm
             }
 
             // Agregar el estudiante relacionado; el caso de uso crea también el vínculo inverso
-            if (ucStudent.SelectedeRelatedStudent is not null)
+            if (ucStudent.SelectedRelatedStudent is not null)
             {
                 student.StudentRelations.Add(new StudentRelation(
                     0,
-                    ucStudent.SelectedeRelatedStudent.Id,
+                    ucStudent.SelectedRelatedStudent.Id,
                     ucStudent.Relationship
                 ));
             }

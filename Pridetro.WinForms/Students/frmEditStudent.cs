@@ -180,7 +180,7 @@ public partial class frmEditStudent : XtraForm
                     ucStudent.FullNameGuardian1,
                     ucStudent.RelationshipGuardian1,
                     ucStudent.PhoneGuardian1,
-                    (int?)ucStudent.OccupationIdGuardian1
+                    ucStudent.OccupationIdGuardian1
                 ));
             }
             if (!string.IsNullOrWhiteSpace(ucStudent.FullNameGuardian2))
@@ -194,7 +194,7 @@ public partial class frmEditStudent : XtraForm
                     ucStudent.FullNameGuardian2,
                     ucStudent.RelationshipGuardian2,
                     ucStudent.PhoneGuardian2,
-                    (int?)ucStudent.OccupationIdGuardian2
+                    ucStudent.OccupationIdGuardian2
                 ));
             }
 
@@ -208,29 +208,29 @@ public partial class frmEditStudent : XtraForm
             {
                 // This runs only when all six billing text fields are non-blank. Otherwise no
                 // billing detail is sent with the update.
-                var bpostalCode = ucStudent.SelectedBillingPostalCode;
+                var billingPostalCode = ucStudent.SelectedBillingPostalCode;
                 student.BillingDetail = new BillingDetail(
                     0,
                     ucStudent.UseForReceipt,
                     ucStudent.TaxIdBilling,
                     ucStudent.StreetBilling,
-                    bpostalCode!.Id,
-                    bpostalCode!.Code,
-                    bpostalCode!.City,
-                    bpostalCode!.State,
-                    bpostalCode!.Country,
+                    billingPostalCode!.Id,
+                    billingPostalCode!.Code,
+                    billingPostalCode!.City,
+                    billingPostalCode!.State,
+                    billingPostalCode!.Country,
                     ucStudent.LegalNameBilling,
-                    bpostalCode!.Neighborhood
+                    billingPostalCode!.Neighborhood
                 );
             }
             
             // Agregar el estudiante relacionado si existe
-            if (ucStudent.SelectedeRelatedStudent is not null)
+            if (ucStudent.SelectedRelatedStudent is not null)
             {
                 // Only the one selected relation is sent, with id 0.
                 student.StudentRelations.Add(new StudentRelation(
                     0,
-                    ucStudent.SelectedeRelatedStudent.Id,
+                    ucStudent.SelectedRelatedStudent.Id,
                     ucStudent.Relationship
                 ));
             }

@@ -106,7 +106,7 @@ public partial class ucStudent : XtraUserControl
 
     // --- Alumno relacionado ---
     [Browsable(false)]
-    public Student? SelectedeRelatedStudent => slueRelatedStudent.GetSelectedDataRow() as Student;
+    public Student? SelectedRelatedStudent => slueRelatedStudent.GetSelectedDataRow() as Student;
     [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
     public string Relationship { get => teRelationship.Text.Trim(); set => teRelationship.Text = value ?? ""; }
 
@@ -266,7 +266,7 @@ public partial class ucStudent : XtraUserControl
         if (string.IsNullOrWhiteSpace(PostalCode)) { SetError(tePostalCode, "El código postal es requerido."); isValid = false; }
         if (SelectedStudentPostalCode == null) { SetError(lueNeighborhood, "La colonia es requerida; busca el código postal."); isValid = false; }
 
-        if (SelectedeRelatedStudent != null && string.IsNullOrWhiteSpace(Relationship)) { SetError(teRelationship, "El parentesco es requerido."); isValid = false; }
+        if (SelectedRelatedStudent != null && string.IsNullOrWhiteSpace(Relationship)) { SetError(teRelationship, "El parentesco es requerido."); isValid = false; }
         if (!string.IsNullOrWhiteSpace(FullNameGuardian1) && string.IsNullOrWhiteSpace(RelationshipGuardian1)) { SetError(teRelationshipGuardian1, "El parentesco del tutor es requerido."); isValid = false; }
         if (!string.IsNullOrWhiteSpace(FullNameGuardian2) && string.IsNullOrWhiteSpace(RelationshipGuardian2)) { SetError(teRelationshipGuardian2, "El parentesco del tutor es requerido."); isValid = false; }
 
