@@ -38,7 +38,8 @@ public static class SplashScreenManager
             if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("No hay una ventana de espera abierta.");
             return;
         }
-        _waitForm.Close();
+        // Dispose, not Close: Mono ignores Close while another form is the active modal dialog.
+        _waitForm.Dispose();
         _waitForm = null;
     }
 }

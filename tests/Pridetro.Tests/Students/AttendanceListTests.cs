@@ -17,7 +17,8 @@ public class AttendanceListTests
     /// <summary>
     /// Job 10: Reportes › "Lista de asistencia" asks for term, level, grade and group and previews
     /// RptStudentAttendance with the students enrolled there, even one whose own grade has changed
-    /// since; a group with nobody gives a notice. The wait form stays up while the list loads.
+    /// since; a group with nobody gives a notice. The wait form stays up while the list loads and is
+    /// gone once the preview shows.
     /// </summary>
     [Fact]
     public void Previews_the_attendance_list_of_a_group()
@@ -47,6 +48,9 @@ public class AttendanceListTests
             await Ui.Until(() => Ui.Messages.Any(m => m.Caption == "Atención"));
 
             Set(filters, "teGroup", group);
+            // The dialog is the active window, as it is once the user clicks in it; the wait form
+            // must still close.
+            await ActivateAsync(filters);
             // The enrollments stay locked from a second connection until the wait form has been
             // seen, so the list cannot load (and close it) first, however soon the database answers.
             using (var context = TestHost.Get<IDbContextFactory<AppDbContext>>().CreateDbContext())
@@ -58,6 +62,7 @@ public class AttendanceListTests
             }
             await Ui.Until(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().Any(f => f.Text == "Vista previa" && f.Visible));
             var preview = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == "Vista previa");
+            Assert.DoesNotContain(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f.Visible && f.Controls.OfType<ProgressBar>().Any());
             var pages = (ScrollableControl)preview.Controls[0];
             Assert.True(pages.AutoScrollMinSize.Height > 500);
 

@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -39,6 +40,22 @@ internal static class Screen
         Assert.True(button.Visible && button.Enabled, $"{button.Text} is not clickable");
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)!.Invoke(button, [EventArgs.Empty]);
     }
+
+    /// <summary>
+    /// Gives the form the X input focus, as a window manager does to the window the user clicks in;
+    /// with no window manager (Xvfb), Mono's Form.ActiveForm is the form that has that focus.
+    /// </summary>
+    public static async Task ActivateAsync(Form form)
+    {
+        var display = XOpenDisplay(IntPtr.Zero);
+        XSetInputFocus(display, form.Handle, 1 /* RevertToPointerRoot */, IntPtr.Zero);
+        XCloseDisplay(display);
+        await Ui.Until(() => Form.ActiveForm == form);
+    }
+
+    [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
+    [DllImport("libX11")] private static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+    [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
 
     /// <summary>
     /// The text of a PDF as pdftotext (poppler-utils) reads it; pages are separated by form feeds.
