@@ -28,6 +28,7 @@ public class AttendanceListTests
         EnrollAsync(student).GetAwaiter().GetResult();
         TestHost.Get<IUpdateStudentUseCase>().ExecuteAsync(student.Id, NewStudent(student.LastName, grade: 4, group: group)).GetAwaiter().GetResult();
 
+        Predicate<Form> visibleWaitForm = f => f.Visible && f.Controls.OfType<ProgressBar>().Any();
         Ui.Run(async () =>
         {
             var screen = await OpenAsync();
@@ -58,11 +59,11 @@ public class AttendanceListTests
             {
                 await context.Database.ExecuteSqlRawAsync("LOCK TABLE enrollments IN ACCESS EXCLUSIVE MODE");
                 Find<SimpleButton>(filters, "btnOk").PerformClick();
-                Assert.Contains(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f.Visible && f.Controls.OfType<ProgressBar>().Any());
+                Assert.Contains(System.Windows.Forms.Application.OpenForms.Cast<Form>(), visibleWaitForm);
             }
             await Ui.Until(() => System.Windows.Forms.Application.OpenForms.Cast<Form>().Any(f => f.Text == "Vista previa" && f.Visible));
             var preview = System.Windows.Forms.Application.OpenForms.Cast<Form>().Single(f => f.Text == "Vista previa");
-            Assert.DoesNotContain(System.Windows.Forms.Application.OpenForms.Cast<Form>(), f => f.Visible && f.Controls.OfType<ProgressBar>().Any());
+            Assert.DoesNotContain(System.Windows.Forms.Application.OpenForms.Cast<Form>(), visibleWaitForm);
             var pages = (ScrollableControl)preview.Controls[0];
             Assert.True(pages.AutoScrollMinSize.Height > 500);
 
